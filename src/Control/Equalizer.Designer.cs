@@ -1,0 +1,6 @@
+namespace EvvaRix.Telriro.Control
+{
+    partial class Equalizer
+    {
+    }
+}
