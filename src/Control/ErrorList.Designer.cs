@@ -6,13 +6,10 @@ using Guna.UI2.WinForms;
 using System.Drawing;
 using System.Management;
 using EvvaRix.Telriro.Control.Service;
-using Window = System.Windows.Window;
-using System.Windows.Media.Animation;
 using Label = System.Windows.Forms.Label;
 using Control = System.Windows.Forms.Control;
-using EvvaRix.Telriro.Control.Service.Description;
-using EvvaRix.Service.Model;
-using EvvaRix.Telriro.Control.Service.Description.BASIS.LOG;
+using static EvvaRix.Telriro.Control.Service.Description;
+using static EvvaRix.Telriro.Control.Service.Description.BASIS.LOG;
 using static EvvaRix.Telriro.Control.Service.Description.MENU;
 
 namespace EvvaRix.Telriro.Control

@@ -1,4 +1,3 @@
-using EvvaRix.Telriro.Frame;
 using System;
 using System.Collections.Generic;
 using System.Linq;

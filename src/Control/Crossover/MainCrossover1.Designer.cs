@@ -29,9 +29,6 @@ namespace EvvaRix.Telriro.Control.Crossover
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainCrossover));
-            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
-            System.Windows.Forms.DataVisualization.Charting.Legend legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();
-            System.Windows.Forms.DataVisualization.Charting.Series series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
             this.tabChCrossover = new System.Windows.Forms.TabControl();
             this.tabPage10 = new System.Windows.Forms.TabPage();
             this.tabPage11 = new System.Windows.Forms.TabPage();
@@ -62,7 +59,6 @@ namespace EvvaRix.Telriro.Control.Crossover
             this.crossoverSPDIF_L = new EvvaRix.Telriro.Control.CrossoverControl.Crossover();
             this.crossoverSPDIF_R = new EvvaRix.Telriro.Control.CrossoverControl.Crossover();
             this.tabPage3 = new System.Windows.Forms.TabPage();
-            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
             this.tabChCrossover.SuspendLayout();
             this.tabPage10.SuspendLayout();
             this.tabPage11.SuspendLayout();
@@ -79,7 +75,6 @@ namespace EvvaRix.Telriro.Control.Crossover
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.tabPage3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.chart1)).BeginInit();
             this.SuspendLayout();
             // 
             // tabChCrossover
@@ -360,7 +355,6 @@ namespace EvvaRix.Telriro.Control.Crossover
             // 
             // tabPage3
             // 
-            this.tabPage3.Controls.Add(this.chart1);
             this.tabPage3.Location = new System.Drawing.Point(4, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -368,24 +362,6 @@ namespace EvvaRix.Telriro.Control.Crossover
             this.tabPage3.TabIndex = 15;
             this.tabPage3.Text = "Вариант с графиком";
             this.tabPage3.UseVisualStyleBackColor = true;
-            // 
-            // chart1
-            // 
-            chartArea1.Name = "ChartArea1";
-            this.chart1.ChartAreas.Add(chartArea1);
-            legend1.Name = "Legend1";
-            this.chart1.Legends.Add(legend1);
-            this.chart1.Location = new System.Drawing.Point(6, 3);
-            this.chart1.Name = "chart1";
-            series1.BorderWidth = 3;
-            series1.ChartArea = "ChartArea1";
-            series1.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
-            series1.Legend = "Legend1";
-            series1.Name = "Series1";
-            this.chart1.Series.Add(series1);
-            this.chart1.Size = new System.Drawing.Size(904, 150);
-            this.chart1.TabIndex = 0;
-            this.chart1.Text = "chart1";
             // 
             // MainCrossover
             // 
@@ -410,7 +386,6 @@ namespace EvvaRix.Telriro.Control.Crossover
             this.tabPage1.ResumeLayout(false);
             this.tabPage2.ResumeLayout(false);
             this.tabPage3.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.chart1)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -449,6 +424,5 @@ namespace EvvaRix.Telriro.Control.Crossover
         private CrossoverControl.Crossover crossoverSPDIF_L;
         private CrossoverControl.Crossover crossoverSPDIF_R;
         private System.Windows.Forms.TabPage tabPage3;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
     }
 }

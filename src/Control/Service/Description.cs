@@ -524,16 +524,39 @@ namespace EvvaRix.Telriro.Control.Service
             /// This is copied at class initialisation from whatever PACKED field is named here, and
             /// reads as that value from then on.
             /// </summary>
-            public static int PACKED = Description.PACKED.FIRMWARE_UPDATE;
+            public static int PACKED = Description.PACKED.CAN;
             public static class PARAM
             {
                 public static int MESSAGE = 0;        // CAN   
                 public static int NOTIFICATION = 1;   // Ответ
                 public static int SETTINGS = 2;       // Настройки
+                public static int CAR = 3;            // Автомобиль
                 /// <summary>
                 /// Three labels, indexed by the PARAM codes 0 to 2.
                 /// </summary>
                 public static string[] DECODING = { "Message", "Notification", "Settings"};
+            }
+
+            public static class POD_PARAMETR
+            {
+                public static class CAR
+                {
+                    public static int CAR_INFO = 0;
+                }
+            }
+
+            public static class GET_INFO
+            {
+                public static class CAN_CAR
+                {
+                    public static int MANUFACTURER = 3;
+                    public static int MODEL = 4;
+                    public static int GENERATION = 5;
+                    public static int YEAR = 6;
+                    public static int TRANSMISSION = 7;
+                    public static int DRIVER_UNIT = 8;
+                    public static int HNDLEBAR_SIDE = 9;
+                }
             }
         }
 
@@ -1030,6 +1053,14 @@ namespace EvvaRix.Telriro.Control.Service
             // --------------------- Параметры для отправки PC_PODA ------------------------
             public static class POD_PARAMETR
             {
+                public const int VOLUME = 0;
+                public const int VOLUME_MIC = 4;
+                public const int VOLUME_USB = 5;
+                public const int VOLUME_BLUETOOTH = 6;
+                public const int VOLUME_AUX = 7;
+                public const int VOLUME_RADIO = 8;
+                public const int VOLUME_SPDIF = 9;
+
                 public static class MESSAGE
                 {
                     /// <summary>

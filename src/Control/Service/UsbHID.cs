@@ -147,9 +147,7 @@ namespace EvvaRix.Telriro.Control.Service
                     Program.MainTelriro.Manager.setRxExchangeState(INTERFACE.USB_HID, Config.WR.ERROR);
                 }
 
-                // Sets the length on the end part, not on LongMessage, so LongMessage keeps its
-                // length of 256.
-                Message.setLength(LongMessageLength);
+                LongMessage.setLength(LongMessageLength);
 
                 RxMessageEvent(LongMessage);
             }

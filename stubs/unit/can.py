@@ -1,0 +1,1 @@
+"""The unit stand-in's part for can (see unit.py)."""

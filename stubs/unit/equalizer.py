@@ -1,0 +1,1 @@
+"""The unit stand-in's part for equalizer (see unit.py)."""
