@@ -6,7 +6,8 @@ It offers two pseudo-terminals: one as the unit's USB HID node (65-byte output r
 parts) and one as its USB CDC serial port (in: ['^'][len][payload][0]; out: [len][type][payload]
 [' ' '\\r' '\\n']), each reached through a symlink. It keeps the values each SET command carries and
 answers from what it holds; the features' modules beside this file (FEATURES) take the commands
-of their screens. Nothing is canned: every answer is computed from what it received.
+of their screens: a module may define setup(unit), handle(unit, link, words) -> replies or None,
+show(unit) -> replies for COMMAND SHOW_MODIFIED, and forget(unit, packages) for COMMAND DEFAULT. Nothing is canned: every answer is computed from what it received.
 
     python3 stubs/unit/unit.py [--hid /dev/hidraw0] [--cdc /dev/ttyACM0]
 """
@@ -196,7 +197,8 @@ class Unit:
             self.forget(fields[1:])
             return [f"{BASIS} {NOTIFICATION} 1 {SET_DEFAULT}"]
         if code == SHOW_MODIFIED:
-            return self.all_held() + [f"{BASIS} {NOTIFICATION} 1 {SHOW_ALL_MODIFIED}"]
+            shown = [line for f in self.features if hasattr(f, "show") for line in f.show(self)]
+            return self.all_held() + shown + [f"{BASIS} {NOTIFICATION} 1 {SHOW_ALL_MODIFIED}"]
         if code == RESTART:
             threading.Thread(target=self.restart, daemon=True).start()
             return [f"{BASIS} {NOTIFICATION} 1 {DAC_REBOOT}"]
