@@ -72,7 +72,7 @@ namespace EvvaRix.Telriro.Control
                 else if (codeValue == CONST.CODE.UART1_BLUETOOTH_READ) name = "Приём данных с Bluetooth UART1";
                 else if (codeValue == CONST.CODE.UART1_BLUETOOTH_WRITE) name = "Передача данных на Bluetooth UART1";
                 else if (codeValue == CONST.CODE.UART2_WIRELESS_RF_READ) name = "Приём данных с Wireless RF UART2";
-                else if (codeValue == CONST.CODE.UART2_WIRELESS_RF_READ) name = "Передача данных на Wireless RF UART2";
+                else if (codeValue == CONST.CODE.UART2_WIRELESS_RF_WRITE) name = "Передача данных на Wireless RF UART2";
                 else if (codeValue == CONST.CODE.UART3_ARDUINO_READ) name = "Приём данных с Arduino UART3";
                 else if (codeValue == CONST.CODE.UART3_ARDUINO_WRITE) name = "Передача данных на Arduino UART3";
                 else if (codeValue == CONST.CODE.UART5_NEXTION_READ) name = "Приём данных с дисплея Nextion UART5";
