@@ -20,7 +20,7 @@ namespace EvvaRix.Tests
         public ProgramFixture()
         {
             Unit = new FakeUnit();
-            EvvaRix.Properties.Settings.Default.HidDevicePath = Unit.Path;
+            EvvaRix.Properties.Settings.Default["HidDevicePath"] = Unit.Path;
             ManualResetEvent shown = new ManualResetEvent(false);
             Thread ui = new Thread(() =>
             {

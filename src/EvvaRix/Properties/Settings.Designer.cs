@@ -15,27 +15,21 @@ namespace EvvaRix.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("/dev/hidraw0")]
         public string HidDevicePath {
             get {
                 return ((string)(this["HidDevicePath"]));
             }
-            set {
-                this["HidDevicePath"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example")]
         public string UpdateServer {
             get {
                 return ((string)(this["UpdateServer"]));
-            }
-            set {
-                this["UpdateServer"] = value;
             }
         }
     }
