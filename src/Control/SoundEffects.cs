@@ -512,9 +512,9 @@ namespace EvvaRix.Telriro.Control
             NumEffects = (NumericUpDown)GetEffectsNum(id);
             SeecEffects = (TrackBar)GetEffectsSeec(id);
 
-            // The same field 4 is written to the NumericUpDown unchanged and to the TrackBar
-            // rounded to an integer.
-            NumEffects.Value = Decimal.Parse(Message.getDataStringArray()[4]);
+            // Field 4 is the gain, rounded to an integer for the TrackBar, and field 5 the
+            // frequency, in the order SendData sends them.
+            NumEffects.Value = Decimal.Parse(Message.getDataStringArray()[5]);
             SeecEffects.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4]));
 
             SendingBlock = Unlock;
