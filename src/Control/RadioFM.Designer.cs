@@ -218,7 +218,7 @@ namespace EvvaRix.Telriro.Control
             this.preset10.TabStop = true;
             this.preset10.Text = "Пусто";
             this.preset10.UseVisualStyleBackColor = true;
-            this.preset10.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset10.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset9
             // 
@@ -230,7 +230,7 @@ namespace EvvaRix.Telriro.Control
             this.preset9.TabStop = true;
             this.preset9.Text = "Пусто";
             this.preset9.UseVisualStyleBackColor = true;
-            this.preset9.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset9.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset8
             // 
@@ -242,7 +242,7 @@ namespace EvvaRix.Telriro.Control
             this.preset8.TabStop = true;
             this.preset8.Text = "Пусто";
             this.preset8.UseVisualStyleBackColor = true;
-            this.preset8.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset8.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset7
             // 
@@ -254,7 +254,7 @@ namespace EvvaRix.Telriro.Control
             this.preset7.TabStop = true;
             this.preset7.Text = "Пусто";
             this.preset7.UseVisualStyleBackColor = true;
-            this.preset7.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset7.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset6
             // 
@@ -266,7 +266,7 @@ namespace EvvaRix.Telriro.Control
             this.preset6.TabStop = true;
             this.preset6.Text = "Пусто";
             this.preset6.UseVisualStyleBackColor = true;
-            this.preset6.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset6.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset5
             // 
@@ -278,7 +278,7 @@ namespace EvvaRix.Telriro.Control
             this.preset5.TabStop = true;
             this.preset5.Text = "Пусто";
             this.preset5.UseVisualStyleBackColor = true;
-            this.preset5.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset5.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset4
             // 
@@ -290,7 +290,7 @@ namespace EvvaRix.Telriro.Control
             this.preset4.TabStop = true;
             this.preset4.Text = "Пусто";
             this.preset4.UseVisualStyleBackColor = true;
-            this.preset4.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset4.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset3
             // 
@@ -302,7 +302,7 @@ namespace EvvaRix.Telriro.Control
             this.preset3.TabStop = true;
             this.preset3.Text = "Пусто";
             this.preset3.UseVisualStyleBackColor = true;
-            this.preset3.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset3.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset2
             // 
@@ -314,7 +314,7 @@ namespace EvvaRix.Telriro.Control
             this.preset2.TabStop = true;
             this.preset2.Text = "Пусто";
             this.preset2.UseVisualStyleBackColor = true;
-            this.preset2.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset2.Click += new System.EventHandler(this.LoadPreset);
             // 
             // preset1
             // 
@@ -326,7 +326,7 @@ namespace EvvaRix.Telriro.Control
             this.preset1.TabStop = true;
             this.preset1.Text = "Пусто";
             this.preset1.UseVisualStyleBackColor = true;
-            this.preset1.MouseCaptureChanged += new System.EventHandler(this.LoadPreset);
+            this.preset1.Click += new System.EventHandler(this.LoadPreset);
             // 
             // Serach
             // 
@@ -384,7 +384,7 @@ namespace EvvaRix.Telriro.Control
             this.Accu005.TabIndex = 3;
             this.Accu005.Text = "0,05";
             this.Accu005.UseVisualStyleBackColor = true;
-            this.Accu005.MouseCaptureChanged += new System.EventHandler(this.SetAccuMode);
+            this.Accu005.Click += new System.EventHandler(this.SetAccuMode);
             // 
             // Accu02
             // 
@@ -395,7 +395,7 @@ namespace EvvaRix.Telriro.Control
             this.Accu02.TabIndex = 2;
             this.Accu02.Text = "0,2";
             this.Accu02.UseVisualStyleBackColor = true;
-            this.Accu02.MouseCaptureChanged += new System.EventHandler(this.SetAccuMode);
+            this.Accu02.Click += new System.EventHandler(this.SetAccuMode);
             // 
             // Accu01
             // 
@@ -408,7 +408,7 @@ namespace EvvaRix.Telriro.Control
             this.Accu01.TabStop = true;
             this.Accu01.Text = "0,1";
             this.Accu01.UseVisualStyleBackColor = true;
-            this.Accu01.MouseCaptureChanged += new System.EventHandler(this.SetAccuMode);
+            this.Accu01.Click += new System.EventHandler(this.SetAccuMode);
             // 
             // SignalLevel
             // 
@@ -542,7 +542,7 @@ namespace EvvaRix.Telriro.Control
             this.SignalLevelOn.TabIndex = 8;
             this.SignalLevelOn.Text = "Включена";
             this.SignalLevelOn.UseVisualStyleBackColor = true;
-            this.SignalLevelOn.MouseCaptureChanged += new System.EventHandler(this.SetSignalLevel);
+            this.SignalLevelOn.Click += new System.EventHandler(this.SetSignalLevel);
             // 
             // SignalLevelOff
             // 
@@ -555,7 +555,7 @@ namespace EvvaRix.Telriro.Control
             this.SignalLevelOff.TabStop = true;
             this.SignalLevelOff.Text = "Отключена";
             this.SignalLevelOff.UseVisualStyleBackColor = true;
-            this.SignalLevelOff.MouseCaptureChanged += new System.EventHandler(this.SetSignalLevel);
+            this.SignalLevelOff.Click += new System.EventHandler(this.SetSignalLevel);
             // 
             // groupBox3
             // 
@@ -1349,7 +1349,7 @@ namespace EvvaRix.Telriro.Control
                 {
                     SendData(Service.Description.MENU.SET.ToString() + " " +
                              Service.Description.PACKED.RADIO.ToString() + " " +
-                             Service.Description.RADIO.PARAM.SET_AUTO_SEARCH.ToString() + " 1");
+                             Service.Description.RADIO.PARAM.SET_AUTO_SEARCH.ToString() + " 0");
                 }
             }
         }

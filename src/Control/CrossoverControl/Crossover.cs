@@ -791,7 +791,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioBESSEL_LP.TabIndex = 5;
             this.radioBESSEL_LP.Text = "BESSEL";
             this.radioBESSEL_LP.UseVisualStyleBackColor = true;
-            this.radioBESSEL_LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioBESSEL_LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioBUTTERWORTH_LP
             // 
@@ -805,7 +805,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioBUTTERWORTH_LP.TabStop = true;
             this.radioBUTTERWORTH_LP.Text = "BUTTERWORTH";
             this.radioBUTTERWORTH_LP.UseVisualStyleBackColor = true;
-            this.radioBUTTERWORTH_LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioBUTTERWORTH_LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioLINKWITZ_RILEY_LP
             // 
@@ -817,7 +817,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioLINKWITZ_RILEY_LP.TabIndex = 4;
             this.radioLINKWITZ_RILEY_LP.Text = "GENERAL LOW-PASS";
             this.radioLINKWITZ_RILEY_LP.UseVisualStyleBackColor = true;
-            this.radioLINKWITZ_RILEY_LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioLINKWITZ_RILEY_LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // OnOffLP
             // 
@@ -828,7 +828,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.OnOffLP.TabIndex = 42;
             this.OnOffLP.Text = "Вкл/Выкл";
             this.OnOffLP.UseVisualStyleBackColor = true;
-            this.OnOffLP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.OnOffLP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // groupBox8
             // 
@@ -876,7 +876,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder10LP.TabIndex = 12;
             this.radioOrder10LP.Text = "10 - 60дб";
             this.radioOrder10LP.UseVisualStyleBackColor = true;
-            this.radioOrder10LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder10LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder9LP
             // 
@@ -888,7 +888,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder9LP.TabIndex = 11;
             this.radioOrder9LP.Text = "9 - 54дб";
             this.radioOrder9LP.UseVisualStyleBackColor = true;
-            this.radioOrder9LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder9LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder8LP
             // 
@@ -900,7 +900,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder8LP.TabIndex = 10;
             this.radioOrder8LP.Text = "8 - 48дб";
             this.radioOrder8LP.UseVisualStyleBackColor = true;
-            this.radioOrder8LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder8LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder7LP
             // 
@@ -912,7 +912,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder7LP.TabIndex = 9;
             this.radioOrder7LP.Text = "7 - 42дб";
             this.radioOrder7LP.UseVisualStyleBackColor = true;
-            this.radioOrder7LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder7LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder6LP
             // 
@@ -924,7 +924,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder6LP.TabIndex = 8;
             this.radioOrder6LP.Text = "6 - 36дб";
             this.radioOrder6LP.UseVisualStyleBackColor = true;
-            this.radioOrder6LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder6LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder5LP
             // 
@@ -936,7 +936,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder5LP.TabIndex = 7;
             this.radioOrder5LP.Text = "5 - 30дб";
             this.radioOrder5LP.UseVisualStyleBackColor = true;
-            this.radioOrder5LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder5LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder4LP
             // 
@@ -948,7 +948,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder4LP.TabIndex = 6;
             this.radioOrder4LP.Text = "4 - 24дб";
             this.radioOrder4LP.UseVisualStyleBackColor = true;
-            this.radioOrder4LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder4LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder3LP
             // 
@@ -960,7 +960,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder3LP.TabIndex = 5;
             this.radioOrder3LP.Text = "3 - 18 дб";
             this.radioOrder3LP.UseVisualStyleBackColor = true;
-            this.radioOrder3LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder3LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder2LP
             // 
@@ -974,7 +974,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder2LP.TabStop = true;
             this.radioOrder2LP.Text = "2 - 12дб";
             this.radioOrder2LP.UseVisualStyleBackColor = true;
-            this.radioOrder2LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder2LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // radioOrder1LP
             // 
@@ -986,7 +986,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder1LP.TabIndex = 3;
             this.radioOrder1LP.Text = "1 - 6дб";
             this.radioOrder1LP.UseVisualStyleBackColor = true;
-            this.radioOrder1LP.MouseCaptureChanged += new System.EventHandler(this.SetLowFiltr);
+            this.radioOrder1LP.Click += new System.EventHandler(this.SetLowFiltr);
             // 
             // FreqLP
             // 
@@ -1053,7 +1053,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.OnOffHP.TabIndex = 41;
             this.OnOffHP.Text = "Вкл/Выкл";
             this.OnOffHP.UseVisualStyleBackColor = true;
-            this.OnOffHP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.OnOffHP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // groupBox6
             // 
@@ -1091,7 +1091,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioBESSEL_HP.TabIndex = 5;
             this.radioBESSEL_HP.Text = "BESSEL";
             this.radioBESSEL_HP.UseVisualStyleBackColor = true;
-            this.radioBESSEL_HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioBESSEL_HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioBUTTERWORTH_HP
             // 
@@ -1105,7 +1105,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioBUTTERWORTH_HP.TabStop = true;
             this.radioBUTTERWORTH_HP.Text = "BUTTERWORTH";
             this.radioBUTTERWORTH_HP.UseVisualStyleBackColor = true;
-            this.radioBUTTERWORTH_HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioBUTTERWORTH_HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioLINKWITZ_RILEY_HP
             // 
@@ -1117,7 +1117,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioLINKWITZ_RILEY_HP.TabIndex = 4;
             this.radioLINKWITZ_RILEY_HP.Text = "GENERAN HI-PASS";
             this.radioLINKWITZ_RILEY_HP.UseVisualStyleBackColor = true;
-            this.radioLINKWITZ_RILEY_HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioLINKWITZ_RILEY_HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // groupBox4
             // 
@@ -1166,7 +1166,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder10HP.Text = "10 - 60дб";
             this.radioOrder10HP.UseVisualStyleBackColor = true;
             this.radioOrder10HP.CheckedChanged += new System.EventHandler(this.radioOrder10HP_CheckedChanged);
-            this.radioOrder10HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder10HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder9HP
             // 
@@ -1178,7 +1178,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder9HP.TabIndex = 11;
             this.radioOrder9HP.Text = "9 - 54 дб";
             this.radioOrder9HP.UseVisualStyleBackColor = true;
-            this.radioOrder9HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder9HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder8HP
             // 
@@ -1190,7 +1190,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder8HP.TabIndex = 10;
             this.radioOrder8HP.Text = "8 - 48 дб";
             this.radioOrder8HP.UseVisualStyleBackColor = true;
-            this.radioOrder8HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder8HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder7HP
             // 
@@ -1202,7 +1202,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder7HP.TabIndex = 9;
             this.radioOrder7HP.Text = "7 - 42дб";
             this.radioOrder7HP.UseVisualStyleBackColor = true;
-            this.radioOrder7HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder7HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder6HP
             // 
@@ -1214,7 +1214,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder6HP.TabIndex = 8;
             this.radioOrder6HP.Text = "6 - 36дб";
             this.radioOrder6HP.UseVisualStyleBackColor = true;
-            this.radioOrder6HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder6HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder5HP
             // 
@@ -1226,7 +1226,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder5HP.TabIndex = 7;
             this.radioOrder5HP.Text = "5 - 30дб";
             this.radioOrder5HP.UseVisualStyleBackColor = true;
-            this.radioOrder5HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder5HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder4HP
             // 
@@ -1238,7 +1238,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder4HP.TabIndex = 6;
             this.radioOrder4HP.Text = "4 - 24дб";
             this.radioOrder4HP.UseVisualStyleBackColor = true;
-            this.radioOrder4HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder4HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder3HP
             // 
@@ -1250,7 +1250,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder3HP.TabIndex = 5;
             this.radioOrder3HP.Text = "3 - 18дб";
             this.radioOrder3HP.UseVisualStyleBackColor = true;
-            this.radioOrder3HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder3HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder2HP
             // 
@@ -1264,7 +1264,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder2HP.TabStop = true;
             this.radioOrder2HP.Text = "2 - 12дб";
             this.radioOrder2HP.UseVisualStyleBackColor = true;
-            this.radioOrder2HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder2HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // radioOrder1HP
             // 
@@ -1276,7 +1276,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.radioOrder1HP.TabIndex = 3;
             this.radioOrder1HP.Text = "1 - 6дб";
             this.radioOrder1HP.UseVisualStyleBackColor = true;
-            this.radioOrder1HP.MouseCaptureChanged += new System.EventHandler(this.SetHipassFiltr);
+            this.radioOrder1HP.Click += new System.EventHandler(this.SetHipassFiltr);
             // 
             // FreqHP
             // 
@@ -1368,7 +1368,7 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             this.checkGroup.Size = new System.Drawing.Size(15, 14);
             this.checkGroup.TabIndex = 0;
             this.checkGroup.UseVisualStyleBackColor = true;
-            this.checkGroup.MouseCaptureChanged += new System.EventHandler(this.ResetGroup);
+            this.checkGroup.Click += new System.EventHandler(this.ResetGroup);
             // 
             // CopiInfoLable
             // 
