@@ -439,7 +439,7 @@ namespace EvvaRix.Telriro.Control
             OnOff0.Size = new Size(15, 14);
             OnOff0.TabIndex = 29;
             OnOff0.UseVisualStyleBackColor = true;
-            OnOff0.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff0.Click += EqCentr_PointOnOff;
             // 
             // Q4
             // 
@@ -482,7 +482,7 @@ namespace EvvaRix.Telriro.Control
             OnOff1.Size = new Size(15, 14);
             OnOff1.TabIndex = 30;
             OnOff1.UseVisualStyleBackColor = true;
-            OnOff1.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff1.Click += EqCentr_PointOnOff;
             // 
             // Strip_0_0
             // 
@@ -545,7 +545,7 @@ namespace EvvaRix.Telriro.Control
             OnOff2.Size = new Size(15, 14);
             OnOff2.TabIndex = 31;
             OnOff2.UseVisualStyleBackColor = true;
-            OnOff2.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff2.Click += EqCentr_PointOnOff;
             // 
             // Strip_0_3
             // 
@@ -603,7 +603,7 @@ namespace EvvaRix.Telriro.Control
             OnOff3.Size = new Size(15, 14);
             OnOff3.TabIndex = 32;
             OnOff3.UseVisualStyleBackColor = true;
-            OnOff3.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff3.Click += EqCentr_PointOnOff;
             // 
             // OnOff4
             // 
@@ -616,7 +616,7 @@ namespace EvvaRix.Telriro.Control
             OnOff4.Size = new Size(15, 14);
             OnOff4.TabIndex = 33;
             OnOff4.UseVisualStyleBackColor = true;
-            OnOff4.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff4.Click += EqCentr_PointOnOff;
             // 
             // Freq4
             // 
@@ -764,7 +764,7 @@ namespace EvvaRix.Telriro.Control
             OnOff7.Size = new Size(15, 14);
             OnOff7.TabIndex = 36;
             OnOff7.UseVisualStyleBackColor = true;
-            OnOff7.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff7.Click += EqCentr_PointOnOff;
             // 
             // OnOff9
             // 
@@ -777,7 +777,7 @@ namespace EvvaRix.Telriro.Control
             OnOff9.Size = new Size(15, 14);
             OnOff9.TabIndex = 38;
             OnOff9.UseVisualStyleBackColor = true;
-            OnOff9.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff9.Click += EqCentr_PointOnOff;
             // 
             // OnOff8
             // 
@@ -790,7 +790,7 @@ namespace EvvaRix.Telriro.Control
             OnOff8.Size = new Size(15, 14);
             OnOff8.TabIndex = 37;
             OnOff8.UseVisualStyleBackColor = true;
-            OnOff8.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff8.Click += EqCentr_PointOnOff;
             // 
             // Freq9
             // 
@@ -813,7 +813,7 @@ namespace EvvaRix.Telriro.Control
             OnOff6.Size = new Size(15, 14);
             OnOff6.TabIndex = 35;
             OnOff6.UseVisualStyleBackColor = true;
-            OnOff6.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff6.Click += EqCentr_PointOnOff;
             // 
             // Boost9
             // 
@@ -906,7 +906,7 @@ namespace EvvaRix.Telriro.Control
             OnOff5.Size = new Size(15, 14);
             OnOff5.TabIndex = 34;
             OnOff5.UseVisualStyleBackColor = true;
-            OnOff5.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff5.Click += EqCentr_PointOnOff;
             // 
             // Strip_0_6
             // 
@@ -1234,7 +1234,7 @@ namespace EvvaRix.Telriro.Control
             OnOff10.Size = new Size(15, 14);
             OnOff10.TabIndex = 39;
             OnOff10.UseVisualStyleBackColor = true;
-            OnOff10.MouseCaptureChanged += OnOff10_MouseCaptureChanged;
+            OnOff10.Click += OnOff10_MouseCaptureChanged;
             // 
             // Strip_0_13
             // 
@@ -1307,7 +1307,7 @@ namespace EvvaRix.Telriro.Control
             OnOff11.Size = new Size(15, 14);
             OnOff11.TabIndex = 40;
             OnOff11.UseVisualStyleBackColor = true;
-            OnOff11.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff11.Click += EqCentr_PointOnOff;
             // 
             // OnOff12
             // 
@@ -1320,7 +1320,7 @@ namespace EvvaRix.Telriro.Control
             OnOff12.Size = new Size(15, 14);
             OnOff12.TabIndex = 41;
             OnOff12.UseVisualStyleBackColor = true;
-            OnOff12.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff12.Click += EqCentr_PointOnOff;
             // 
             // Boost12
             // 
@@ -1353,7 +1353,7 @@ namespace EvvaRix.Telriro.Control
             OnOff13.Size = new Size(15, 14);
             OnOff13.TabIndex = 42;
             OnOff13.UseVisualStyleBackColor = true;
-            OnOff13.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff13.Click += EqCentr_PointOnOff;
             // 
             // OnOff14
             // 
@@ -1366,7 +1366,7 @@ namespace EvvaRix.Telriro.Control
             OnOff14.Size = new Size(15, 14);
             OnOff14.TabIndex = 43;
             OnOff14.UseVisualStyleBackColor = true;
-            OnOff14.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff14.Click += EqCentr_PointOnOff;
             // 
             // Freq10
             // 
@@ -1454,7 +1454,7 @@ namespace EvvaRix.Telriro.Control
             OnOff19.Size = new Size(15, 14);
             OnOff19.TabIndex = 137;
             OnOff19.UseVisualStyleBackColor = true;
-            OnOff19.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff19.Click += EqCentr_PointOnOff;
             // 
             // OnOff18
             // 
@@ -1467,7 +1467,7 @@ namespace EvvaRix.Telriro.Control
             OnOff18.Size = new Size(15, 14);
             OnOff18.TabIndex = 136;
             OnOff18.UseVisualStyleBackColor = true;
-            OnOff18.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff18.Click += EqCentr_PointOnOff;
             // 
             // OnOff17
             // 
@@ -1480,7 +1480,7 @@ namespace EvvaRix.Telriro.Control
             OnOff17.Size = new Size(15, 14);
             OnOff17.TabIndex = 135;
             OnOff17.UseVisualStyleBackColor = true;
-            OnOff17.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff17.Click += EqCentr_PointOnOff;
             // 
             // OnOff16
             // 
@@ -1493,7 +1493,7 @@ namespace EvvaRix.Telriro.Control
             OnOff16.Size = new Size(15, 14);
             OnOff16.TabIndex = 134;
             OnOff16.UseVisualStyleBackColor = true;
-            OnOff16.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff16.Click += EqCentr_PointOnOff;
             // 
             // OnOff15
             // 
@@ -1506,7 +1506,7 @@ namespace EvvaRix.Telriro.Control
             OnOff15.Size = new Size(15, 14);
             OnOff15.TabIndex = 133;
             OnOff15.UseVisualStyleBackColor = true;
-            OnOff15.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff15.Click += EqCentr_PointOnOff;
             // 
             // Boost19
             // 
@@ -1799,7 +1799,7 @@ namespace EvvaRix.Telriro.Control
             OnOff24.Size = new Size(15, 14);
             OnOff24.TabIndex = 142;
             OnOff24.UseVisualStyleBackColor = true;
-            OnOff24.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff24.Click += EqCentr_PointOnOff;
             // 
             // OnOff23
             // 
@@ -1812,7 +1812,7 @@ namespace EvvaRix.Telriro.Control
             OnOff23.Size = new Size(15, 14);
             OnOff23.TabIndex = 141;
             OnOff23.UseVisualStyleBackColor = true;
-            OnOff23.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff23.Click += EqCentr_PointOnOff;
             // 
             // OnOff22
             // 
@@ -1825,7 +1825,7 @@ namespace EvvaRix.Telriro.Control
             OnOff22.Size = new Size(15, 14);
             OnOff22.TabIndex = 140;
             OnOff22.UseVisualStyleBackColor = true;
-            OnOff22.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff22.Click += EqCentr_PointOnOff;
             // 
             // OnOff21
             // 
@@ -1838,7 +1838,7 @@ namespace EvvaRix.Telriro.Control
             OnOff21.Size = new Size(15, 14);
             OnOff21.TabIndex = 139;
             OnOff21.UseVisualStyleBackColor = true;
-            OnOff21.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff21.Click += EqCentr_PointOnOff;
             // 
             // OnOff20
             // 
@@ -1851,7 +1851,7 @@ namespace EvvaRix.Telriro.Control
             OnOff20.Size = new Size(15, 14);
             OnOff20.TabIndex = 138;
             OnOff20.UseVisualStyleBackColor = true;
-            OnOff20.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff20.Click += EqCentr_PointOnOff;
             // 
             // Boost24
             // 
@@ -2144,7 +2144,7 @@ namespace EvvaRix.Telriro.Control
             OnOff29.Size = new Size(15, 14);
             OnOff29.TabIndex = 153;
             OnOff29.UseVisualStyleBackColor = true;
-            OnOff29.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff29.Click += EqCentr_PointOnOff;
             // 
             // OnOff28
             // 
@@ -2157,7 +2157,7 @@ namespace EvvaRix.Telriro.Control
             OnOff28.Size = new Size(15, 14);
             OnOff28.TabIndex = 152;
             OnOff28.UseVisualStyleBackColor = true;
-            OnOff28.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff28.Click += EqCentr_PointOnOff;
             // 
             // OnOff27
             // 
@@ -2170,7 +2170,7 @@ namespace EvvaRix.Telriro.Control
             OnOff27.Size = new Size(15, 14);
             OnOff27.TabIndex = 151;
             OnOff27.UseVisualStyleBackColor = true;
-            OnOff27.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff27.Click += EqCentr_PointOnOff;
             // 
             // OnOff26
             // 
@@ -2183,7 +2183,7 @@ namespace EvvaRix.Telriro.Control
             OnOff26.Size = new Size(15, 14);
             OnOff26.TabIndex = 150;
             OnOff26.UseVisualStyleBackColor = true;
-            OnOff26.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff26.Click += EqCentr_PointOnOff;
             // 
             // OnOff25
             // 
@@ -2196,7 +2196,7 @@ namespace EvvaRix.Telriro.Control
             OnOff25.Size = new Size(15, 14);
             OnOff25.TabIndex = 149;
             OnOff25.UseVisualStyleBackColor = true;
-            OnOff25.MouseCaptureChanged += EqCentr_PointOnOff;
+            OnOff25.Click += EqCentr_PointOnOff;
             // 
             // label9
             // 
