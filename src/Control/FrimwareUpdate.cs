@@ -17,11 +17,11 @@ namespace EvvaRix.Telriro.Control
         #region Поля
 
         // путь к json файлу
-        private string jsonUrlTelriroBase = "https://updates.example/Software/Base/FrimwareList.json";
-        private string jsonUrlTelriroSound = "https://updates.example/Firmware_New/Sound/FrimwareList.json";
-        private string jsonUrlTelriroC12 = "https://updates.example/Firmware_New/C12/FrimwareList.json";
+        private string jsonUrlTelriroBase => EvvaRix.Properties.Settings.Default.UpdateServer + "/Software/Base/FrimwareList.json";
+        private string jsonUrlTelriroSound => EvvaRix.Properties.Settings.Default.UpdateServer + "/Firmware_New/Sound/FrimwareList.json";
+        private string jsonUrlTelriroC12 => EvvaRix.Properties.Settings.Default.UpdateServer + "/Firmware_New/C12/FrimwareList.json";
 
-        private string jsonUrlAppVersion = "https://updates.example/App/App_Version_List.json";
+        private string jsonUrlAppVersion => EvvaRix.Properties.Settings.Default.UpdateServer + "/App/App_Version_List.json";
         
         // Версия прошивки
         private string FrimwareVersionEvent;
@@ -428,6 +428,7 @@ namespace EvvaRix.Telriro.Control
             {
                 using (WebClient client = new WebClient())
                 {
+                    client.Encoding = win1251;
                     if (DeviceModel == DeviceTelriro_m)
                     {
                         // Получаем файл-список обновлений базы и звуковой карты
@@ -826,6 +827,7 @@ namespace EvvaRix.Telriro.Control
         // Заполнение буффера прошивки из файла
         private void UpdateFileFrimware()
         {
+            UpdateBreak = false;
             if (OpenFileSize < OpenFileMaxSize)
             {
                 if (OpenFile != null)
@@ -854,6 +856,7 @@ namespace EvvaRix.Telriro.Control
         // Заполнение буффера прошивки из интернета
         private void UpdateInternetFrimware(string FrimwareAddr)
         {
+            UpdateBreak = false;
             HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(FrimwareAddr);
             HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create(FrimwareAddr);
 
@@ -911,6 +914,8 @@ namespace EvvaRix.Telriro.Control
                 FrimwareCRC = 0;
                 buttonSend.Enabled = true;
             }
+            response1.Close();
+            response2.Close();
         }
 
         // Информация о прошивке из файла заголовка
@@ -986,6 +991,8 @@ namespace EvvaRix.Telriro.Control
 
                 // Обновление с учётом целых пакетов
                 MaxSectorCount = ((int)Math.Ceiling((float)OpenFileSize / (float)OneSectorLen)) - 1;
+                UpdateFileFrimware();
+                UpdateRadioButton(sender, e);
             }
         }
 
@@ -1638,6 +1645,7 @@ namespace EvvaRix.Telriro.Control
                 // Успешная проверка прошивки
                 else if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.SUCCESSFULLY_VERIFIED)
                 {
+                    Program.MainTelriro.Bar.ShowEvent.StaticText("Прошивка успешно проверена");
                 }
 
                 // Прошивка повреждена
@@ -1925,7 +1933,7 @@ namespace EvvaRix.Telriro.Control
             this.radioFile.TabStop = true;
             this.radioFile.Text = "Из файла";
             this.radioFile.UseVisualStyleBackColor = true;
-            this.radioFile.MouseCaptureChanged += new System.EventHandler(this.UpdateRadioButton);
+            this.radioFile.Click += new System.EventHandler(this.UpdateRadioButton);
             // 
             // FrimwareListBtn
             // 
@@ -1949,7 +1957,7 @@ namespace EvvaRix.Telriro.Control
             this.radioBase.TabStop = true;
             this.radioBase.Text = "Из интернета в базовый контроллер";
             this.radioBase.UseVisualStyleBackColor = true;
-            this.radioBase.MouseCaptureChanged += new System.EventHandler(this.UpdateRadioButton);
+            this.radioBase.Click += new System.EventHandler(this.UpdateRadioButton);
             // 
             // radioSound
             // 
@@ -1961,7 +1969,7 @@ namespace EvvaRix.Telriro.Control
             this.radioSound.TabStop = true;
             this.radioSound.Text = "Из интернета в звуковую карту";
             this.radioSound.UseVisualStyleBackColor = true;
-            this.radioSound.MouseCaptureChanged += new System.EventHandler(this.UpdateRadioButton);
+            this.radioSound.Click += new System.EventHandler(this.UpdateRadioButton);
             // 
             // buttonSend
             // 

@@ -7,7 +7,9 @@ parts) and one as its USB CDC serial port (in: ['^'][len][payload][0]; out: [len
 [' ' '\\r' '\\n']), each reached through a symlink. It keeps the values each SET command carries and
 answers from what it holds; the features' modules beside this file (FEATURES) take the commands
 of their screens: a module may define setup(unit), handle(unit, link, words) -> replies or None,
-show(unit) -> replies for COMMAND SHOW_MODIFIED, and forget(unit, packages) for COMMAND DEFAULT. Nothing is canned: every answer is computed from what it received.
+show(unit) -> replies for COMMAND SHOW_MODIFIED, and forget(unit, packages) for COMMAND DEFAULT;
+link.raw holds the command's bytes as they came (an HID report not cut at its first 0). Nothing is
+canned: every answer is computed from what it received.
 
     python3 stubs/unit/unit.py [--hid /dev/hidraw0] [--cdc /dev/ttyACM0]
 """
@@ -15,6 +17,7 @@ import argparse
 import importlib
 import os
 import pty
+import select
 import signal
 import sys
 import threading
@@ -65,6 +68,11 @@ class Link:
     def read_exact(self, fd, n):
         data = b""
         while len(data) < n:
+            # a read blocked on a closed fd would keep the pty open: wait in steps, end once closed
+            if not select.select([fd], [], [], 0.2)[0]:
+                if self.master != fd:
+                    raise OSError("closed")
+                continue
             chunk = os.read(fd, n - len(data))
             if not chunk:
                 raise OSError("closed")
@@ -76,12 +84,13 @@ class Link:
             while True:
                 if self.kind == HID:
                     report = self.read_exact(fd, 65)
-                    payload = report[1:].split(b"\0", 1)[0]
+                    self.raw = report[1:]  # the whole report, for commands that carry bytes
+                    payload = self.raw.split(b"\0", 1)[0]
                 else:
                     while self.read_exact(fd, 1) != b"^":
                         pass
                     length = self.read_exact(fd, 1)[0]
-                    payload = self.read_exact(fd, length + 1)[:length]
+                    self.raw = payload = self.read_exact(fd, length + 1)[:length]
                 self.rx += 1
                 self.unit.receive(self, payload)
         except OSError:
