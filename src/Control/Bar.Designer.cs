@@ -734,11 +734,6 @@ namespace EvvaRix.Telriro.Control
         {
         }
 
-        private void serialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
-        {
-            Program.MainTelriro.Manager.UsbCDC.RxMessage();
-        }
-
         private void BtnConnection_Click(object sender, EventArgs e)
         {
             Connection MyForm = new Connection();

@@ -35,8 +35,8 @@ namespace EvvaRix.Telriro.Control
         }
 
         /// <summary>
-        /// Handlers hang on MouseCaptureChanged and Scroll, so values set from device replies send
-        /// nothing back. PresetSelect items must exist before the constructor selects index 0.
+        /// Handlers hang on Click and Scroll, so values set from device replies send nothing back.
+        /// PresetSelect items must exist before the constructor selects index 0.
         /// </summary>
         private void InitializeComponent()
         {
@@ -447,7 +447,7 @@ namespace EvvaRix.Telriro.Control
             this.PresetRouting3.Size = new System.Drawing.Size(15, 14);
             this.PresetRouting3.TabIndex = 315;
             this.PresetRouting3.UseVisualStyleBackColor = true;
-            this.PresetRouting3.MouseCaptureChanged += new System.EventHandler(this.SecectPresetRouting);
+            this.PresetRouting3.Click += new System.EventHandler(this.SecectPresetRouting);
             // 
             // PresetRouting2
             // 
@@ -459,7 +459,7 @@ namespace EvvaRix.Telriro.Control
             this.PresetRouting2.Size = new System.Drawing.Size(15, 14);
             this.PresetRouting2.TabIndex = 314;
             this.PresetRouting2.UseVisualStyleBackColor = true;
-            this.PresetRouting2.MouseCaptureChanged += new System.EventHandler(this.SecectPresetRouting);
+            this.PresetRouting2.Click += new System.EventHandler(this.SecectPresetRouting);
             // 
             // PresetRouting1
             // 
@@ -471,7 +471,7 @@ namespace EvvaRix.Telriro.Control
             this.PresetRouting1.Size = new System.Drawing.Size(15, 14);
             this.PresetRouting1.TabIndex = 1;
             this.PresetRouting1.UseVisualStyleBackColor = true;
-            this.PresetRouting1.MouseCaptureChanged += new System.EventHandler(this.SecectPresetRouting);
+            this.PresetRouting1.Click += new System.EventHandler(this.SecectPresetRouting);
             // 
             // button1
             // 
@@ -507,7 +507,7 @@ namespace EvvaRix.Telriro.Control
             this.PresetSet3.TabIndex = 313;
             this.PresetSet3.Text = "3";
             this.PresetSet3.UseVisualStyleBackColor = true;
-            this.PresetSet3.MouseCaptureChanged += new System.EventHandler(this.SecectPreset);
+            this.PresetSet3.Click += new System.EventHandler(this.SecectPreset);
             // 
             // PresetSet0
             // 
@@ -521,7 +521,7 @@ namespace EvvaRix.Telriro.Control
             this.PresetSet0.TabStop = true;
             this.PresetSet0.Text = "Нет";
             this.PresetSet0.UseVisualStyleBackColor = true;
-            this.PresetSet0.MouseCaptureChanged += new System.EventHandler(this.SecectPreset);
+            this.PresetSet0.Click += new System.EventHandler(this.SecectPreset);
             // 
             // PresetSet1
             // 
@@ -532,7 +532,7 @@ namespace EvvaRix.Telriro.Control
             this.PresetSet1.TabIndex = 311;
             this.PresetSet1.Text = "1";
             this.PresetSet1.UseVisualStyleBackColor = true;
-            this.PresetSet1.MouseCaptureChanged += new System.EventHandler(this.SecectPreset);
+            this.PresetSet1.Click += new System.EventHandler(this.SecectPreset);
             // 
             // PresetSet2
             // 
@@ -543,7 +543,7 @@ namespace EvvaRix.Telriro.Control
             this.PresetSet2.TabIndex = 312;
             this.PresetSet2.Text = "2";
             this.PresetSet2.UseVisualStyleBackColor = true;
-            this.PresetSet2.MouseCaptureChanged += new System.EventHandler(this.SecectPreset);
+            this.PresetSet2.Click += new System.EventHandler(this.SecectPreset);
             // 
             // groupBoxSource
             // 
@@ -661,7 +661,7 @@ namespace EvvaRix.Telriro.Control
             this.LevelDetector.Text = "Индикаторы уровня";
             this.LevelDetector.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.LevelDetector.UseVisualStyleBackColor = true;
-            this.LevelDetector.MouseCaptureChanged += new System.EventHandler(this.SetLevelDetector);
+            this.LevelDetector.Click += new System.EventHandler(this.SetLevelDetector);
             // 
             // Indicator_SPDIF_R
             // 
@@ -801,7 +801,7 @@ namespace EvvaRix.Telriro.Control
             this.SourceUSB.Size = new System.Drawing.Size(15, 14);
             this.SourceUSB.TabIndex = 253;
             this.SourceUSB.UseVisualStyleBackColor = true;
-            this.SourceUSB.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSourceRouting);
+            this.SourceUSB.Click += new System.EventHandler(this.SetBarFunctionsSourceRouting);
             // 
             // Indicator_USB_R
             // 
@@ -972,7 +972,7 @@ namespace EvvaRix.Telriro.Control
             this.Source5.TabIndex = 259;
             this.Source5.Text = "MIC";
             this.Source5.UseVisualStyleBackColor = true;
-            this.Source5.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSecectSource);
+            this.Source5.Click += new System.EventHandler(this.SetBarFunctionsSecectSource);
             // 
             // SourceMIC
             // 
@@ -984,7 +984,7 @@ namespace EvvaRix.Telriro.Control
             this.SourceMIC.Size = new System.Drawing.Size(15, 14);
             this.SourceMIC.TabIndex = 258;
             this.SourceMIC.UseVisualStyleBackColor = true;
-            this.SourceMIC.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSourceRouting);
+            this.SourceMIC.Click += new System.EventHandler(this.SetBarFunctionsSourceRouting);
             // 
             // SourceSPDIF
             // 
@@ -996,7 +996,7 @@ namespace EvvaRix.Telriro.Control
             this.SourceSPDIF.Size = new System.Drawing.Size(15, 14);
             this.SourceSPDIF.TabIndex = 257;
             this.SourceSPDIF.UseVisualStyleBackColor = true;
-            this.SourceSPDIF.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSourceRouting);
+            this.SourceSPDIF.Click += new System.EventHandler(this.SetBarFunctionsSourceRouting);
             // 
             // SourceRADIO
             // 
@@ -1008,7 +1008,7 @@ namespace EvvaRix.Telriro.Control
             this.SourceRADIO.Size = new System.Drawing.Size(15, 14);
             this.SourceRADIO.TabIndex = 256;
             this.SourceRADIO.UseVisualStyleBackColor = true;
-            this.SourceRADIO.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSourceRouting);
+            this.SourceRADIO.Click += new System.EventHandler(this.SetBarFunctionsSourceRouting);
             // 
             // SourceAUX
             // 
@@ -1020,7 +1020,7 @@ namespace EvvaRix.Telriro.Control
             this.SourceAUX.Size = new System.Drawing.Size(15, 14);
             this.SourceAUX.TabIndex = 255;
             this.SourceAUX.UseVisualStyleBackColor = true;
-            this.SourceAUX.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSourceRouting);
+            this.SourceAUX.Click += new System.EventHandler(this.SetBarFunctionsSourceRouting);
             // 
             // SourceBT
             // 
@@ -1032,7 +1032,7 @@ namespace EvvaRix.Telriro.Control
             this.SourceBT.Size = new System.Drawing.Size(15, 14);
             this.SourceBT.TabIndex = 254;
             this.SourceBT.UseVisualStyleBackColor = true;
-            this.SourceBT.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSourceRouting);
+            this.SourceBT.Click += new System.EventHandler(this.SetBarFunctionsSourceRouting);
             // 
             // Source0
             // 
@@ -1045,7 +1045,7 @@ namespace EvvaRix.Telriro.Control
             this.Source0.TabStop = true;
             this.Source0.Text = "USB";
             this.Source0.UseVisualStyleBackColor = true;
-            this.Source0.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSecectSource);
+            this.Source0.Click += new System.EventHandler(this.SetBarFunctionsSecectSource);
             // 
             // Source1
             // 
@@ -1056,7 +1056,7 @@ namespace EvvaRix.Telriro.Control
             this.Source1.TabIndex = 249;
             this.Source1.Text = "BT";
             this.Source1.UseVisualStyleBackColor = true;
-            this.Source1.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSecectSource);
+            this.Source1.Click += new System.EventHandler(this.SetBarFunctionsSecectSource);
             // 
             // Source4
             // 
@@ -1067,7 +1067,7 @@ namespace EvvaRix.Telriro.Control
             this.Source4.TabIndex = 252;
             this.Source4.Text = "SPDIF";
             this.Source4.UseVisualStyleBackColor = true;
-            this.Source4.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSecectSource);
+            this.Source4.Click += new System.EventHandler(this.SetBarFunctionsSecectSource);
             // 
             // Source2
             // 
@@ -1078,7 +1078,7 @@ namespace EvvaRix.Telriro.Control
             this.Source2.TabIndex = 250;
             this.Source2.Text = "AUX";
             this.Source2.UseVisualStyleBackColor = true;
-            this.Source2.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSecectSource);
+            this.Source2.Click += new System.EventHandler(this.SetBarFunctionsSecectSource);
             // 
             // Source3
             // 
@@ -1089,7 +1089,7 @@ namespace EvvaRix.Telriro.Control
             this.Source3.TabIndex = 251;
             this.Source3.Text = "RADIO";
             this.Source3.UseVisualStyleBackColor = true;
-            this.Source3.MouseCaptureChanged += new System.EventHandler(this.SetBarFunctionsSecectSource);
+            this.Source3.Click += new System.EventHandler(this.SetBarFunctionsSecectSource);
             // 
             // MinVolBluetooth
             // 
@@ -1101,10 +1101,6 @@ namespace EvvaRix.Telriro.Control
             this.MinVolBluetooth.TabIndex = 268;
             this.MinVolBluetooth.TickStyle = System.Windows.Forms.TickStyle.None;
             this.MinVolBluetooth.Scroll += new System.EventHandler(this.SetBarFunctionsVolum);
-            // 
-            // serialPort
-            // 
-            this.serialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort_DataReceived);
             // 
             // ShowEvent
             // 

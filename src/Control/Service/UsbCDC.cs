@@ -3,6 +3,7 @@ using static EvvaRix.Telriro.Forms.SYSTEM.EX_CONSOLE_BLOCK;
 using System.IO.Ports;
 using System;
 using System.Text;
+using System.Threading;
 
 namespace EvvaRix.Telriro.Control.Service
 {
@@ -34,7 +35,9 @@ namespace EvvaRix.Telriro.Control.Service
             Program.MainTelriro.Bar.serialPort.BaudRate = 460800;
             Program.MainTelriro.Bar.serialPort.Open();
 
-
+            Thread Reader = new Thread(ReadPort);
+            Reader.IsBackground = true;
+            Reader.Start();
 
             Config.DEVICE_INFO.StatusUsbCdc = Config.WS.CONNECTED;
             DevConnection Connection = new DevConnection(INTERFACE.USB_CDC, WS.CONNECTED);
@@ -92,9 +95,7 @@ namespace EvvaRix.Telriro.Control.Service
                             Program.MainTelriro.Manager.setRxExchangeState(INTERFACE.USB_CDC, Config.WR.ERROR);
                         }
 
-                        // Reads the next frame recursively, so every frame in a long session
-                        // deepens the stack.
-                        RxMessage();
+                        return;
                     }
                     a = Program.MainTelriro.Bar.serialPort.ReadByte();
                 }
@@ -103,6 +104,32 @@ namespace EvvaRix.Telriro.Control.Service
             {
                 // A closed port or read error lands here and counts as one failed receive.
                 Program.MainTelriro.Manager.setRxExchangeState(INTERFACE.USB_CDC, Config.WR.ERROR);
+            }
+        }
+
+        /// <summary>
+        /// Reads frame after frame while the port is open (SerialPort.DataReceived is not raised
+        /// under Mono).
+        /// </summary>
+        private void ReadPort()
+        {
+            try
+            {
+                while (Program.MainTelriro.Bar.serialPort.IsOpen)
+                {
+                    if (Program.MainTelriro.Bar.serialPort.BytesToRead > 0)
+                    {
+                        RxMessage();
+                    }
+                    else
+                    {
+                        Thread.Sleep(1);
+                    }
+                }
+            }
+            catch
+            {
+                // The port was closed between the check and the read.
             }
         }
 
