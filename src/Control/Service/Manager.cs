@@ -179,7 +179,7 @@ namespace EvvaRix.Telriro.Control.Service
         {
             if ((QueueMessage.Count < 100) && (Message != null))
             {
-                QueueMessage.Add(Message);
+                lock (QueueMessage) QueueMessage.Add(Message);
             }
             else
             {
@@ -197,8 +197,10 @@ namespace EvvaRix.Telriro.Control.Service
             {
                 if (QueueMessage.Count > 0)
                 {
-                    RxMessageEvent(QueueMessage[0]);
-                    QueueMessage.RemoveAt(0);
+                    RxMessage Next;
+                    lock (QueueMessage) Next = QueueMessage[0];
+                    RxMessageEvent(Next);
+                    lock (QueueMessage) QueueMessage.RemoveAt(0);
                 }
                 else
                 {
