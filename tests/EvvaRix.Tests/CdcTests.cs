@@ -127,6 +127,7 @@ namespace EvvaRix.Tests
                 Assert.True(app.WaitFor(() => User.Field<Label>(bar, "RxCDC").Text == "2" && User.Field<Label>(bar, "TxCDC").Text == "2"));
 
                 app.Ui(() => app.Window.Manager.UsbCDC.disconnectComPort());
+                Assert.Equal(34, app.Ui(() => bar.MainVolumeControl.Value));
             }
             app.Unit.Clear();
             User.Click(app, User.Field<Control>(app.Window.Bar, "setUSB_HID"));
