@@ -9,6 +9,7 @@ port="${EVVARIX_UPDATES_PORT:-8089}"
 
 dotnet build "$top/src/EvvaRix/EvvaRix.csproj" -nologo -v q
 out="$top/src/EvvaRix/bin/Debug/net48"
+cc -shared -fPIC -o "$out/ptyserial.so" "$top/stubs/unit/ptyserial.c" -ldl
 
 python3 "$top/stubs/unit/unit.py" --hid "$hid" --cdc "$cdc" > /tmp/evvarix-unit.log 2>&1 &
 pids=$!
@@ -22,4 +23,4 @@ sed -e "s|<value>/dev/hidraw0</value>|<value>$hid</value>|" \
     -e "s|<value>https://updates.example</value>|<value>http://127.0.0.1:$port</value>|" \
     "$top/src/EvvaRix/App.config" > "$out/EvvaRix.exe.config"
 cd "$out"
-MONO_IOMAP=all mono EvvaRix.exe
+MONO_IOMAP=all LD_PRELOAD="$out/ptyserial.so" mono EvvaRix.exe
