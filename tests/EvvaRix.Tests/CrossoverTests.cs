@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,13 +23,13 @@ namespace EvvaRix.Tests
         /// <summary>A user's click on a check box or radio button: it toggles, then Click is raised.</summary>
         private void Click(Control Box)
         {
-            app.Ui(() => Box.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Box, new object[] { EventArgs.Empty }));
+            app.Raise(Box, "OnClick");
         }
 
         /// <summary>A user's click on a button, as Mono raises it to the handlers hung on MouseCaptureChanged.</summary>
         private void Press(Control Button)
         {
-            app.Ui(() => typeof(Control).GetMethod("OnMouseCaptureChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Button, new object[] { EventArgs.Empty }));
+            app.Raise(Button, "OnMouseCaptureChanged");
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,20 +21,13 @@ namespace EvvaRix.Tests
             return (T)Screen.Controls.Find(Name, true)[0];
         }
 
-        /// <summary>Raises a control's protected On... method as a user's action does.</summary>
-        private void Raise(Control Target, string Method)
-        {
-            app.Ui(() => Target.GetType().GetMethod(Method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
-                               .Invoke(Target, new object[] { EventArgs.Empty }));
-        }
-
         /// <summary>The slider's level goes out as its band; the reply is shown and not sent back.</summary>
         [Fact]
         public void MovingASliderSendsTheBandAndTheReplyShows()
         {
             TrackBar Strip = Find<TrackBar>("Strip_0_7");
             app.Ui(() => Strip.Value = 5);
-            Raise(Strip, "OnScroll");
+            app.Raise(Strip, "OnScroll");
             Assert.Equal("5 5 12 0 7 1 0 5.00 160 4.41", app.Unit.Expect("5 5 12 0 7 "));
             app.Unit.Send("5 12 0 7 1 0 -3.00 170 2.00");
             Assert.True(app.WaitFor(() => Strip.Value == -3 && Find<Label>("Boost7").Text == "-3.00" && Find<Label>("Freq7").Text == "170"
@@ -46,7 +38,7 @@ namespace EvvaRix.Tests
         [Fact]
         public void SwitchingABandOffSendsItOffAndTheReplyShows()
         {
-            Raise(Find<CheckBox>("OnOff10"), "OnClick");
+            app.Raise(Find<CheckBox>("OnOff10"), "OnClick");
             Assert.Equal("5 5 12 0 10 0 0 0.00 400 4.41", app.Unit.Expect("5 5 12 0 10 "));
             app.Unit.Send("5 12 0 10 1 0 0.00 400 4.41");
             Assert.True(app.WaitFor(() => Find<CheckBox>("OnOff10").Checked));
@@ -56,7 +48,7 @@ namespace EvvaRix.Tests
         [Fact]
         public void AnExactFrequencyGoesToTheChosenBand()
         {
-            Raise(Find<TrackBar>("Strip_0_20"), "OnMouseCaptureChanged");
+            app.Raise(Find<TrackBar>("Strip_0_20"), "OnMouseCaptureChanged");
             Assert.True(app.WaitFor(() => Find<NumericUpDown>("Freq").Value == 5000));
             app.Ui(() => Find<NumericUpDown>("Freq").Value = 5100);
             Assert.Equal("5 5 12 0 20 1 0 0.00 5100 4.41", app.Unit.Expect("5 5 12 0 20 "));
@@ -69,7 +61,7 @@ namespace EvvaRix.Tests
         {
             app.Unit.Send("5 12 0 3 1 0 7.00 3000 0.80");
             Assert.True(app.WaitFor(() => Find<Label>("Boost3").Text == "7.00"));
-            Raise(Find<Button>("BtnResetEQ"), "OnMouseCaptureChanged");
+            app.Raise(Find<Button>("BtnResetEQ"), "OnMouseCaptureChanged");
             Assert.NotNull(app.Unit.Expect("5 5 26"));
             Assert.NotNull(app.Unit.Expect("6 5 27"));
             Assert.True(app.WaitFor(() => Find<Label>("Boost3").Text == "0.00" && Find<Label>("Freq3").Text == "3650"));
@@ -80,7 +72,7 @@ namespace EvvaRix.Tests
         {
             TrackBar Strip = Find<TrackBar>("Strip2", "eqalizerSPDIF_L");
             app.Ui(() => Strip.Value = -6);
-            Raise(Strip, "OnScroll");
+            app.Raise(Strip, "OnScroll");
             Assert.Equal("5 5 12 13 2 1 0 -6.00 900 0.80", app.Unit.Expect("5 5 12 13 "));
             app.Unit.Send("5 12 13 2 0 0 4.00 1000 1.00");
             Assert.True(app.WaitFor(() => Strip.Value == 4 && !Find<CheckBox>("OnOff2", "eqalizerSPDIF_L").Checked

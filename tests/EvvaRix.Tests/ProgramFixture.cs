@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using EvvaRix.Telriro;
@@ -46,6 +47,13 @@ namespace EvvaRix.Tests
         public T Ui<T>(Func<T> work)
         {
             return (T)Window.Invoke(work);
+        }
+
+        /// <summary>Raises a control's protected On... method (OnClick, OnMouseCaptureChanged ...) as a user's action does.</summary>
+        public void Raise(Control target, string method)
+        {
+            Ui(() => target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
+                           .Invoke(target, new object[] { EventArgs.Empty }));
         }
 
         /// <summary>Waits until the condition, read on the UI thread, holds; false on time-out.</summary>

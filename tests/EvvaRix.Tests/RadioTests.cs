@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,14 +23,14 @@ namespace EvvaRix.Tests
         private void Click(string Name)
         {
             Control Box = Find<Control>(Name);
-            app.Ui(() => Box.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Box, new object[] { EventArgs.Empty }));
+            app.Raise(Box, "OnClick");
         }
 
         /// <summary>A user's click on + or -, as Mono raises it to the handler hung on MouseCaptureChanged.</summary>
         private void Press(string Name)
         {
             Control Button = Find<Control>(Name);
-            app.Ui(() => typeof(Control).GetMethod("OnMouseCaptureChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Button, new object[] { EventArgs.Empty }));
+            app.Raise(Button, "OnMouseCaptureChanged");
         }
 
         [Fact]

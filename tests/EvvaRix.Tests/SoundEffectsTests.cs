@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,7 +22,7 @@ namespace EvvaRix.Tests
         /// <summary>A user's click: the box toggles, then Click is raised.</summary>
         private void Click(CheckBox box)
         {
-            app.Ui(() => typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty }));
+            app.Raise(box, "OnClick");
         }
 
         [Fact]
