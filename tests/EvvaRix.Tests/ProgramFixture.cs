@@ -35,7 +35,7 @@ namespace EvvaRix.Tests
             ui.IsBackground = true;
             ui.Start();
             shown.WaitOne(30000);
-            WaitFor(() => Config.DEVICE_INFO.StatusUsbHid == Config.WS.CONNECTED);
+            WaitFor(() => Config.DEVICE_INFO.StatusUsbHid == Config.WS.CONNECTED, 30000);
         }
 
         /// <summary>Runs code on the window's UI thread.</summary>
