@@ -23,4 +23,4 @@ sed -e "s|<value>/dev/hidraw0</value>|<value>$hid</value>|" \
     -e "s|<value>https://updates.example</value>|<value>http://127.0.0.1:$port</value>|" \
     "$top/src/EvvaRix/App.config" > "$out/EvvaRix.exe.config"
 cd "$out"
-MONO_IOMAP=all LD_PRELOAD="$out/ptyserial.so" mono EvvaRix.exe
+FONTCONFIG_FILE="$top/stubs/fonts/fonts.conf" MONO_IOMAP=all LD_PRELOAD="$out/ptyserial.so" mono EvvaRix.exe
