@@ -17,7 +17,6 @@ namespace EvvaRix.Telriro
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             MainTelriro = new MainWindow();
-            MainTelriro.Initialization();
             Application.Run(MainTelriro);
         }
     }

@@ -126,8 +126,19 @@ namespace EvvaRix.Tests
                 Assert.True(app.WaitFor(() => bar.MainVolumeControl.Value == 34));
                 Assert.True(app.WaitFor(() => User.Field<Label>(bar, "RxCDC").Text == "2" && User.Field<Label>(bar, "TxCDC").Text == "2"));
 
+            }
+            // The unit was lost: the Manager counts USB CDC down while its port stays open; it is connected again.
+            app.Ui(() => Config.DEVICE_INFO.StatusUsbCdc = Config.WS.NOT_CONNECTED);
+            using (CdcPort port = new CdcPort())
+            {
+                app.Ui(() => app.Window.Manager.UsbCDC.connectToComPort(port.Path));
+                User.Scroll(app, bar.MainVolumeControl, 35);
+                Assert.Equal("5 5 3 0 35", port.Expect("5 5 3 0 35"));
+                port.Send("5 3 0 36");
+                Assert.True(app.WaitFor(() => bar.MainVolumeControl.Value == 36));
+
                 app.Ui(() => app.Window.Manager.UsbCDC.disconnectComPort());
-                Assert.Equal(34, app.Ui(() => bar.MainVolumeControl.Value));
+                Assert.Equal(36, app.Ui(() => bar.MainVolumeControl.Value));
             }
             app.Unit.Clear();
             User.Click(app, User.Field<Control>(app.Window.Bar, "setUSB_HID"));

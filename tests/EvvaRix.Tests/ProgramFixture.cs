@@ -28,7 +28,6 @@ namespace EvvaRix.Tests
                 Program.MainTelriro = new MainWindow();
                 Window = Program.MainTelriro;
                 Window.Shown += (s, e) => shown.Set();
-                Window.Initialization();
                 Application.Run(Window);
             });
             ui.SetApartmentState(ApartmentState.STA);

@@ -27,15 +27,19 @@ namespace EvvaRix.Telriro.Control.Service
         public delegate void RxMessageHandler(RxMessage Message);
         public event RxMessageHandler RxMessageEvent;
 
+        private Thread Reader;
+
         public int connectToComPort(string selectedPort)
         {
+            // The port stays open when the unit is lost; it is closed before it is opened again.
+            if (Program.MainTelriro.Bar.serialPort.IsOpen) Program.MainTelriro.Bar.serialPort.Close();
             // Open port for reading and writing
             Program.MainTelriro.Bar.serialPort.PortName = selectedPort;
             // The baud rate is fixed; the device side must use the same rate.
             Program.MainTelriro.Bar.serialPort.BaudRate = 460800;
             Program.MainTelriro.Bar.serialPort.Open();
 
-            Thread Reader = new Thread(ReadPort);
+            Reader = new Thread(ReadPort);
             Reader.IsBackground = true;
             Reader.Start();
 
@@ -108,14 +112,14 @@ namespace EvvaRix.Telriro.Control.Service
         }
 
         /// <summary>
-        /// Reads frame after frame while the port is open (SerialPort.DataReceived is not raised
-        /// under Mono).
+        /// Reads frame after frame while the port is open and no newer reader has started
+        /// (SerialPort.DataReceived is not raised under Mono).
         /// </summary>
         private void ReadPort()
         {
             try
             {
-                while (Program.MainTelriro.Bar.serialPort.IsOpen)
+                while (Program.MainTelriro.Bar.serialPort.IsOpen && Reader == Thread.CurrentThread)
                 {
                     if (Program.MainTelriro.Bar.serialPort.BytesToRead > 0)
                     {
