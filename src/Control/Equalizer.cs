@@ -2405,6 +2405,8 @@ namespace EvvaRix.Telriro.Control
             trackBar1.Size = new Size(45, 161);
             trackBar1.TabIndex = 145;
             trackBar1.TickStyle = TickStyle.Both;
+            trackBar1.Scroll += EqCentr_Changed;
+            trackBar1.MouseCaptureChanged += SetFreqAndQ;
             // 
             // trackBar2
             // 
@@ -2418,6 +2420,8 @@ namespace EvvaRix.Telriro.Control
             trackBar2.Size = new Size(45, 161);
             trackBar2.TabIndex = 146;
             trackBar2.TickStyle = TickStyle.Both;
+            trackBar2.Scroll += EqCentr_Changed;
+            trackBar2.MouseCaptureChanged += SetFreqAndQ;
             // 
             // Freq
             // 

@@ -33,6 +33,13 @@ namespace EvvaRix.Tests
             Assert.True(app.WaitFor(() => Strip.Value == -3 && Find<Label>("Boost7").Text == "-3.00" && Find<Label>("Freq7").Text == "170"
                 && Find<Label>("Q7").Text == "2.00"));
             Assert.Null(app.Unit.Expect("5 5 12 0 7 ", 300));
+
+            // The Microphone page's last band has a slider of its own name.
+            TrackBar Mic = Find<TrackBar>("trackBar2");
+            app.Ui(() => Mic.Value = -2);
+            app.Raise(Mic, "OnScroll");
+            Assert.Equal("5 5 12 0 29 1 0 -2.00 20000 4.41", app.Unit.Expect("5 5 12 0 29 "));
+            Assert.Equal("-2.00", app.Ui(() => Find<Label>("label7").Text));
         }
 
         [Fact]
