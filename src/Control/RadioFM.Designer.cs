@@ -1259,43 +1259,43 @@ namespace EvvaRix.Telriro.Control
             
             if (this.preset1.Checked) {
                 PresetNum = 1;
-                if (this.preset1.Text.Contains("0.000")) { empty = 1; } 
+                if (this.preset1.Text == "0.000") { empty = 1; } 
             }
             else if (this.preset2.Checked) {
                 PresetNum = 2;
-                if (this.preset2.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset2.Text == "0.000") { empty = 1; }
             }
             else if (this.preset3.Checked) {
                 PresetNum = 3;
-                if (this.preset3.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset3.Text == "0.000") { empty = 1; }
             }
             else if (this.preset4.Checked) {
                 PresetNum = 4;
-                if (this.preset4.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset4.Text == "0.000") { empty = 1; }
             }
             else if (this.preset5.Checked) {
                 PresetNum = 5;
-                if (this.preset5.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset5.Text == "0.000") { empty = 1; }
             }
             else if (this.preset6.Checked) {
                 PresetNum = 6;
-                if (this.preset6.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset6.Text == "0.000") { empty = 1; }
             }
             else if (this.preset7.Checked) {
                 PresetNum = 7;
-                if (this.preset7.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset7.Text == "0.000") { empty = 1; }
             }
             else if (this.preset8.Checked) {
                 PresetNum = 8;
-                if (this.preset8.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset8.Text == "0.000") { empty = 1; }
             }
             else if (this.preset9.Checked) {
                 PresetNum = 9;
-                if (this.preset9.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset9.Text == "0.000") { empty = 1; }
             }
             else if (this.preset10.Checked) {
                 PresetNum = 10;
-                if (this.preset10.Text.Contains("0.000")) { empty = 1; }
+                if (this.preset10.Text == "0.000") { empty = 1; }
             }
 
             if ( empty == 0 )

@@ -53,8 +53,8 @@ namespace EvvaRix.Tests
             Click("preset4");
             Click("PresetSave");
             Assert.NotNull(app.Unit.Expect("5 6 9 4"));
-            app.Unit.Send("6 4 4 95.200");
-            Assert.True(app.WaitFor(() => Find<RadioButton>("preset4").Text == "95.200"));
+            app.Unit.Send("6 4 4 100.000");
+            Assert.True(app.WaitFor(() => Find<RadioButton>("preset4").Text == "100.000"));
             Click("preset4");
             Assert.NotNull(app.Unit.Expect("5 6 4 4"));
             Click("PresetLoad");
