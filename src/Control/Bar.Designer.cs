@@ -150,6 +150,7 @@ namespace EvvaRix.Telriro.Control
             if (MinVolRadio.Value != 0) MinVolRadio.Value = 0;
             if (MinVolSpdif.Value != 0) MinVolSpdif.Value = 0;
             if (MinVolMic.Value != 0) MinVolMic.Value = 0;
+            ShowMinVolumes();
 
             if (MainVolumeControl.Value != 20) MainVolumeControl.Value = 20;
 
@@ -344,6 +345,7 @@ namespace EvvaRix.Telriro.Control
                     MinVolMic.Value = Int32.Parse(Message.getDataStringArray()[Description.SOUND.GET_INFO.VOLUME.DATA]);
                     break;
             }
+            ShowMinVolumes();
 
         }
 
@@ -545,6 +547,7 @@ namespace EvvaRix.Telriro.Control
             if (MinVolRadio.Value != 0) MinVolRadio.Value = 0;
             if (MinVolSpdif.Value != 0) MinVolSpdif.Value = 0;
             if (MinVolMic.Value != 0) MinVolMic.Value = 0;
+            ShowMinVolumes();
             MainVolumView.Text = "Громкость 20";
 
 
@@ -590,6 +593,17 @@ namespace EvvaRix.Telriro.Control
             {
                 MainVolumView.Text = "Громкость " + VolMain.ToString();
             }
+        }
+
+        /* Подписи под ползунками минимальной громкости источников */
+        private void ShowMinVolumes()
+        {
+            MinVolUSBval.Text = MinVolUSB.Value.ToString();
+            MinVolBluetoothval.Text = MinVolBluetooth.Value.ToString();
+            MinVolAuxval.Text = MinVolAux.Value.ToString();
+            MinVolRadioval.Text = MinVolRadio.Value.ToString();
+            MinVolSpdifval.Text = MinVolSpdif.Value.ToString();
+            MinVolMicval.Text = MinVolMic.Value.ToString();
         }
 
         private void SetBarFunctionsVolum(object sender, EventArgs e)

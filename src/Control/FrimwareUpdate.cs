@@ -972,17 +972,15 @@ namespace EvvaRix.Telriro.Control
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
-            if (OpenFile != null)
-            {
-                OpenFile.Close();
-            }
-            OpenFile = null;
             openFileDialog1.Filter = OpenFileExpansion;
             openFileDialog1.Title = "Выберите файл прошивки";
-            OpenFile = null;
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                if (OpenFile != null)
+                {
+                    OpenFile.Close();
+                }
                 OpenFile = new System.IO.FileStream(openFileDialog1.FileName, System.IO.FileMode.Open);
                 textBoxWayFrimware.Text = openFileDialog1.FileName;
                 OpenFileSize = OpenFile.Length;
@@ -1025,6 +1023,7 @@ namespace EvvaRix.Telriro.Control
                 if (radioFile.Checked)
                 {
                     UpdateFileFrimware();
+                    FrimwareVersionEvent = FirmwareVersion;
                 }
 
 

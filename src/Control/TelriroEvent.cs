@@ -38,16 +38,6 @@ namespace EvvaRix.Telriro.Control
             Controls.Add(EventProgress);
         }
 
-        public string EventString
-        {
-            get { return EventText.Text; }
-        }
-
-        public int EventProgressValue
-        {
-            get { return EventProgress.Value; }
-        }
-
         public void BlinkText(string Text)
         {
             OnUiThread(() =>

@@ -84,7 +84,7 @@ namespace EvvaRix.Tests
             User.Scroll(app, bar.MinVolAux, 12);
             Assert.Equal("5 5 3 7 12", app.Unit.Expect("5 5 3 7"));
             app.Unit.Send("5 3 7 14");
-            Assert.True(app.WaitFor(() => bar.MinVolAux.Value == 14));
+            Assert.True(app.WaitFor(() => bar.MinVolAux.Value == 14 && bar.MinVolAuxval.Text == "14"));
         }
 
         [Fact]
@@ -126,7 +126,7 @@ namespace EvvaRix.Tests
             app.Ui(() => ((ComboBox)Control("PresetSelect")).SelectedIndex = 2);
             User.Click(app, Control("button1"));
             Assert.Equal("5 5 25 3", app.Unit.Expect("5 5 25"));
-            Assert.True(app.WaitFor(() => bar.ShowEvent.EventString.EndsWith("пресет 3")));
+            Assert.True(app.WaitFor(() => bar.ShowEvent.Controls["EventText"].Text.EndsWith("пресет 3")));
         }
 
         [Fact]
@@ -162,15 +162,15 @@ namespace EvvaRix.Tests
             Assert.Equal("7 155", app.Unit.Expect("7 155"));
             Assert.False(app.Ui(() => bar.ControlSaveBox.Enabled));
             app.Unit.Send("1 1 1 1");
-            Assert.True(app.WaitFor(() => bar.ControlSaveBox.Enabled && bar.ShowEvent.EventString.StartsWith("Все настройки сохранены")));
+            Assert.True(app.WaitFor(() => bar.ControlSaveBox.Enabled && bar.ShowEvent.Controls["EventText"].Text.StartsWith("Все настройки сохранены")));
 
-            app.Ui(() => bar.MinVolMic.Value = 9);
+            User.Scroll(app, bar.MinVolMic, 9);
             User.ClickAndConfirm(app, Control("Btn_DefAll"));
             Assert.Equal("7 145 0", app.Unit.Expect("7 145"));
             Assert.Equal("7 100", app.Unit.Expect("7 100"));
-            Assert.Equal(0, app.Ui(() => bar.MinVolMic.Value));
+            Assert.Equal("0 0", app.Ui(() => bar.MinVolMic.Value + " " + bar.MinVolMicval.Text));
             app.Unit.Send("1 1 1 3");
-            Assert.True(app.WaitFor(() => bar.ControlSaveBox.Enabled && bar.ShowEvent.EventString.StartsWith("Параметры установлены")));
+            Assert.True(app.WaitFor(() => bar.ControlSaveBox.Enabled && bar.ShowEvent.Controls["EventText"].Text.StartsWith("Параметры установлены")));
 
             User.ClickAndConfirm(app, Control("Btn_Reset"));
             Assert.Equal("7 143", app.Unit.Expect("7 143"));

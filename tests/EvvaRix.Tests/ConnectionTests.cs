@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using EvvaRix.Telriro.Control.Service;
 using Xunit;
 
@@ -29,7 +30,7 @@ namespace EvvaRix.Tests
             Assert.Equal("5 5 3 0 25", app.Unit.Expect("5 5 3 0"));
             app.Unit.Send("5 3 0 31");
             Assert.True(app.WaitFor(() => app.Window.Bar.MainVolumeControl.Value == 31));
-            Assert.Contains(app.Window.ExConsole.Lines, l => l.EndsWith("Tx: 5 5 3 0 25"));
+            Assert.Contains(app.Ui(() => ((TextBox)app.Window.ExConsole.Controls["ConsoleText"]).Lines), l => l.EndsWith("Tx: 5 5 3 0 25"));
         }
 
         [Fact]

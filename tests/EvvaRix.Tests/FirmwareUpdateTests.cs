@@ -44,7 +44,7 @@ namespace EvvaRix.Tests
                 "{\"Version\":\"1.07\",\"Date\":\"20.07.2026\",\"URL\":\"" + address + "/sound-1.07.dix\",\"Information\":\"Звук\"}]}");
             Files["/App/App_Version_List.json"] = Encoding.UTF8.GetBytes("{\"AppVersionList\":[{\"PC_EvvaRix\":\"2.1.0\"," +
                 "\"PC_EvvaRix_Data\":\"01.08.2026\",\"PC_EvvaRixurl\":\"" + address + "/app\"}]}");
-            foreach (string version in new[] { "1.05", "1.04" })
+            foreach (string version in new[] { "1.05", "1.04", "2.07" })
             {
                 byte[] file = new byte[256 + 580];
                 Encoding.ASCII.GetBytes("EVVARIX*PLATFORM*Telriro-m*REV2*Frimware_Base*" + version + "*01.08.2026*580*0*0*5*3*").CopyTo(file, 0);
@@ -85,13 +85,32 @@ namespace EvvaRix.Tests
                 .Invoke(control, new object[] { EventArgs.Empty })));
         }
 
-        /// <summary>Answers Yes to the confirmation the program shows.</summary>
-        private void Confirm()
+        private Form Modal()
         {
             Form box = null;
             Assert.True(SpinWait.SpinUntil(() => (box = app.Ui(() => Application.OpenForms.Cast<Form>()
                 .FirstOrDefault(f => f.Modal && f != app.Window))) != null, 10000));
+            return box;
+        }
+
+        /// <summary>Answers Yes to the confirmation the program shows.</summary>
+        private void Confirm()
+        {
+            Form box = Modal();
             app.Ui(() => box.DialogResult = DialogResult.Yes);
+        }
+
+        /// <summary>Types the path into Mono's file dialog and opens it, or cancels the dialog when the path is null.</summary>
+        private void ChooseFile(string path)
+        {
+            Form dialog = Modal();
+            app.Ui(() =>
+            {
+                List<Control> all = new List<Control> { dialog };
+                for (int i = 0; i < all.Count; i++) all.AddRange(all[i].Controls.Cast<Control>());
+                if (path != null) all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                all.OfType<Button>().First(b => b.Text == (path != null ? "Open" : "Cancel")).PerformClick();
+            });
         }
 
         /// <summary>The unit's information as it answers GET BASIS INFORMATION VERSION and USB_SOUND.</summary>
@@ -118,7 +137,7 @@ namespace EvvaRix.Tests
             app.Unit.Send("2 1 4 0");
             Assert.NotNull(app.Unit.Expect("5 2 8 ", 10000));
             app.Unit.Send("2 1 8 " + verdict);
-            Assert.True(app.WaitFor(() => app.Window.Bar.ShowEvent.EventString == shown));
+            Assert.True(app.WaitFor(() => app.Window.Bar.ShowEvent.Controls["EventText"].Text == shown));
         }
 
         [Fact]
@@ -143,7 +162,7 @@ namespace EvvaRix.Tests
             Refreshed();
             Click("ClickBaseUpdate");
             Update("2", "Ошибка верификации прошивки");
-            Assert.Equal(100, app.Ui(() => app.Window.Bar.ShowEvent.EventProgressValue));
+            Assert.Equal(100, app.Ui(() => ((ProgressBar)app.Window.Bar.ShowEvent.Controls["EventProgress"]).Value));
             Assert.True(app.Ui(() => Find<Button>("BtnRefreshFrimware").Enabled));
         }
 
@@ -158,6 +177,26 @@ namespace EvvaRix.Tests
             Click("buttonSend");
             Update("1", "Прошивка успешно проверена");
             lock (Requested) Assert.Contains("/base-1.04.dix", Requested);
+        }
+
+        /// <summary>In file mode the chosen file's version is confirmed; a cancelled second choice keeps the first.</summary>
+        [Fact]
+        public void FileModeConfirmsTheChosenFilesVersion()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evvarix-base-2.07.dix");
+            System.IO.File.WriteAllBytes(path, Files["/base-2.07.dix"]);
+            Connected();
+            Click("radioFile");
+            Click("buttonFrimware");
+            ChooseFile(path);
+            Assert.True(app.WaitFor(() => Find<TextBox>("textBoxWayFrimware").Text == path && Find<Button>("buttonSend").Enabled));
+            Click("buttonFrimware");
+            ChooseFile(null);
+            Click("buttonSend");
+            Form box = Modal();
+            Assert.Contains(app.Ui(() => box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Select(f => f.GetValue(box)).OfType<string>()), t => t.StartsWith("Загрузить прошивку версии 2.07?"));
+            app.Ui(() => box.DialogResult = DialogResult.No);
         }
 
         [Fact]

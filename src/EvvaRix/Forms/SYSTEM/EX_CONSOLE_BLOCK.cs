@@ -24,11 +24,6 @@ namespace EvvaRix.Telriro.Forms.SYSTEM
             Controls.Add(ConsoleText);
         }
 
-        public string[] Lines
-        {
-            get { return ConsoleText.Lines; }
-        }
-
         public void AddConsoleTx(string Data)
         {
             AddLine("Tx: " + Data);
