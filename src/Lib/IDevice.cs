@@ -69,12 +69,12 @@ namespace EvvaRix.Telriro.Lib
         /// </summary>
         public IDevice(ManagementObject wmi_obj)
         {
-            // DeviceID is upper-cased so the later matches and comparisons see one form; each
-            // indexer value must be non-null or ToString throws.
+            // DeviceID is upper-cased so the later matches and comparisons see one form; a device
+            // without a driver may have no class GUID or manufacturer, which then reads as "".
             this.DeviceID       = wmi_obj["DeviceID"].ToString().ToUpper();
-            this.ClassGuid      = wmi_obj["ClassGuid"].ToString();
+            this.ClassGuid      = Convert.ToString(wmi_obj["ClassGuid"]);
             this.Caption        = wmi_obj["Caption"].ToString();
-            this.Manufacturer   = wmi_obj["Manufacturer"].ToString();
+            this.Manufacturer   = Convert.ToString(wmi_obj["Manufacturer"]);
 
             // The four characters after "PID_" are read as hex, e.g. "PID_0033" gives 0x0033 (51);
             // a non-hex group makes Parse throw.

@@ -96,10 +96,10 @@ namespace EvvaRix.Telriro.Control.Service
             public static int DISPLAY = 15;
 
             /// <summary>
-            /// Labels are indexed by menu code. Entries 2 to 4 are placeholders that fill the gap
-            /// before SET = 5.
+            /// Labels are indexed by menu code. Entries 2 to 4 and 8 are placeholders that fill the
+            /// gaps before SET = 5 and EXPERIMENT = 9.
             /// </summary>
-            public static string[] DECODING = { "Mesage", "Notification", "r2","r3", "r4", "Set", "Get", "Command",
+            public static string[] DECODING = { "Mesage", "Notification", "r2","r3", "r4", "Set", "Get", "Command", "r8",
             "Experiment", "Gateway", "Adc_Data", "Nextion", "Arduino", "Action", "Display"};
 
         }

@@ -149,7 +149,7 @@ namespace EvvaRix.Telriro.Control.Service
                 // The length is cast to a byte, so a payload over 255 bytes is sent with a wrapped
                 // length.
                 msg[1] = ((byte)len);
-                msg[len] = 0;
+                msg[len + 2] = 0;
                 for (int i = 0; i < len; i++)
                 {
                     msg[i + 2] = (data[i]);

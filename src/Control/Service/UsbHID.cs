@@ -131,7 +131,7 @@ namespace EvvaRix.Telriro.Control.Service
 
                 // Zero-fills the rest so no bytes from an earlier longer message remain after the
                 // data.
-                for (int i = LongMessageLength; i < RxMaxMessageSize; i++)
+                for (int i = LongMessageLength; i < LongMessage.buffer.Length; i++)
                 {
                     LongMessage.buffer[i] = (byte)0;
                 }
