@@ -753,6 +753,7 @@ namespace EvvaRix.Telriro.Control
             Connection MyForm = new Connection();
             MyForm.Owner = Program.MainTelriro;
             MyForm.ShowDialog();
+            MyForm.Dispose();
         }
     }
 }

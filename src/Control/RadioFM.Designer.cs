@@ -1001,7 +1001,7 @@ namespace EvvaRix.Telriro.Control
                 {
                     this.NameRadioModule.Text = "Подключено к RDA5807FP";
                 }
-                else if (Message.getDataStringArray()[4] == "0")
+                else if (Message.getDataStringArray()[3] == "0")
                 {
                     this.NameRadioModule.Text = "Радио модуль не подключен";
                 }
@@ -1130,7 +1130,7 @@ namespace EvvaRix.Telriro.Control
                 //прговерка переключателя автоматического получения данных
                 if (AutoData == 0)
                 {
-                    SignalLevelOn.Checked = false;
+                    SignalLevelOff.Checked = true;
                 }
                 else
                 {
@@ -1259,43 +1259,43 @@ namespace EvvaRix.Telriro.Control
             
             if (this.preset1.Checked) {
                 PresetNum = 1;
-                if (this.preset1.Text == "0.000") { empty = 1; } 
+                if (this.preset1.Text == "0.000" || this.preset1.Text == "Пусто") { empty = 1; } 
             }
             else if (this.preset2.Checked) {
                 PresetNum = 2;
-                if (this.preset2.Text == "0.000") { empty = 1; }
+                if (this.preset2.Text == "0.000" || this.preset2.Text == "Пусто") { empty = 1; }
             }
             else if (this.preset3.Checked) {
                 PresetNum = 3;
-                if (this.preset3.Text == "0.000") { empty = 1; }
+                if (this.preset3.Text == "0.000" || this.preset3.Text == "Пусто") { empty = 1; }
             }
             else if (this.preset4.Checked) {
                 PresetNum = 4;
-                if (this.preset4.Text == "0.000") { empty = 1; }
+                if (this.preset4.Text == "0.000" || this.preset4.Text == "Пусто") { empty = 1; }
             }
             else if (this.preset5.Checked) {
                 PresetNum = 5;
-                if (this.preset5.Text == "0.000") { empty = 1; }
+                if (this.preset5.Text == "0.000" || this.preset5.Text == "Пусто") { empty = 1; }
             }
             else if (this.preset6.Checked) {
                 PresetNum = 6;
-                if (this.preset6.Text == "0.000") { empty = 1; }
+                if (this.preset6.Text == "0.000" || this.preset6.Text == "Пусто") { empty = 1; }
             }
             else if (this.preset7.Checked) {
                 PresetNum = 7;
-                if (this.preset7.Text == "0.000") { empty = 1; }
+                if (this.preset7.Text == "0.000" || this.preset7.Text == "Пусто") { empty = 1; }
             }
             else if (this.preset8.Checked) {
                 PresetNum = 8;
-                if (this.preset8.Text == "0.000") { empty = 1; }
+                if (this.preset8.Text == "0.000" || this.preset8.Text == "Пусто") { empty = 1; }
             }
             else if (this.preset9.Checked) {
                 PresetNum = 9;
-                if (this.preset9.Text == "0.000") { empty = 1; }
+                if (this.preset9.Text == "0.000" || this.preset9.Text == "Пусто") { empty = 1; }
             }
             else if (this.preset10.Checked) {
                 PresetNum = 10;
-                if (this.preset10.Text == "0.000") { empty = 1; }
+                if (this.preset10.Text == "0.000" || this.preset10.Text == "Пусто") { empty = 1; }
             }
 
             if ( empty == 0 )

@@ -2,6 +2,7 @@ namespace EvvaRix.Telriro.Control
 {
     using Control;
     using System;
+    using System.Globalization;
     using System.Windows.Forms;
     using Service;
 
@@ -458,40 +459,39 @@ namespace EvvaRix.Telriro.Control
             {
                 // Levels are parsed as decimal and then rounded to the nearest integer, with ties
                 // going to the even value, so "12.5" becomes 12 and "13.5" becomes 14.
-                LevelLP0.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4]));
-                LevelHP0.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5]));
-                // Decimal.Parse uses the current culture, so the decimal and group separators in
-                // the message must match the machine's settings.
-                FreqLP0.Value = Decimal.Parse(Message.getDataStringArray()[6]);
-                FreqHP0.Value = Decimal.Parse(Message.getDataStringArray()[7]);
+                LevelLP0.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4], CultureInfo.InvariantCulture));
+                LevelHP0.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5], CultureInfo.InvariantCulture));
+                // The unit sends a dot as the decimal separator, whatever the machine's culture.
+                FreqLP0.Value = Decimal.Parse(Message.getDataStringArray()[6], CultureInfo.InvariantCulture);
+                FreqHP0.Value = Decimal.Parse(Message.getDataStringArray()[7], CultureInfo.InvariantCulture);
             }
             else if (Message.getDataStringArray()[3] == "1")
             {
-                LevelLP1.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4]));
-                LevelHP1.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5]));
-                FreqLP1.Value = Decimal.Parse(Message.getDataStringArray()[6]);
-                FreqHP1.Value = Decimal.Parse(Message.getDataStringArray()[7]);
+                LevelLP1.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4], CultureInfo.InvariantCulture));
+                LevelHP1.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5], CultureInfo.InvariantCulture));
+                FreqLP1.Value = Decimal.Parse(Message.getDataStringArray()[6], CultureInfo.InvariantCulture);
+                FreqHP1.Value = Decimal.Parse(Message.getDataStringArray()[7], CultureInfo.InvariantCulture);
             }
             else if (Message.getDataStringArray()[3] == "2")
             {
-                LevelLP2.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4]));
-                LevelHP2.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5]));
-                FreqLP2.Value = Decimal.Parse(Message.getDataStringArray()[6]);
-                FreqHP2.Value = Decimal.Parse(Message.getDataStringArray()[7]);
+                LevelLP2.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4], CultureInfo.InvariantCulture));
+                LevelHP2.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5], CultureInfo.InvariantCulture));
+                FreqLP2.Value = Decimal.Parse(Message.getDataStringArray()[6], CultureInfo.InvariantCulture);
+                FreqHP2.Value = Decimal.Parse(Message.getDataStringArray()[7], CultureInfo.InvariantCulture);
             }
             else if (Message.getDataStringArray()[3] == "3")
             {
-                LevelLP3.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4]));
-                LevelHP3.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5]));
-                FreqLP3.Value = Decimal.Parse(Message.getDataStringArray()[6]);
-                FreqHP3.Value = Decimal.Parse(Message.getDataStringArray()[7]);
+                LevelLP3.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4], CultureInfo.InvariantCulture));
+                LevelHP3.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5], CultureInfo.InvariantCulture));
+                FreqLP3.Value = Decimal.Parse(Message.getDataStringArray()[6], CultureInfo.InvariantCulture);
+                FreqHP3.Value = Decimal.Parse(Message.getDataStringArray()[7], CultureInfo.InvariantCulture);
             }
             else if (Message.getDataStringArray()[3] == "4")
             {
-                LevelLP4.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4]));
-                LevelHP4.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5]));
-                FreqLP4.Value = Decimal.Parse(Message.getDataStringArray()[6]);
-                FreqHP4.Value = Decimal.Parse(Message.getDataStringArray()[7]);
+                LevelLP4.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4], CultureInfo.InvariantCulture));
+                LevelHP4.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[5], CultureInfo.InvariantCulture));
+                FreqLP4.Value = Decimal.Parse(Message.getDataStringArray()[6], CultureInfo.InvariantCulture);
+                FreqHP4.Value = Decimal.Parse(Message.getDataStringArray()[7], CultureInfo.InvariantCulture);
             }
             SendingBlock = Unlock;
         }
@@ -514,8 +514,8 @@ namespace EvvaRix.Telriro.Control
 
             // Field 4 is the gain, rounded to an integer for the TrackBar, and field 5 the
             // frequency, in the order SendData sends them.
-            NumEffects.Value = Decimal.Parse(Message.getDataStringArray()[5]);
-            SeecEffects.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4]));
+            NumEffects.Value = Decimal.Parse(Message.getDataStringArray()[5], CultureInfo.InvariantCulture);
+            SeecEffects.Value = Convert.ToInt32(Decimal.Parse(Message.getDataStringArray()[4], CultureInfo.InvariantCulture));
 
             SendingBlock = Unlock;
         }
