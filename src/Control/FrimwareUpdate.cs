@@ -215,6 +215,10 @@ namespace EvvaRix.Telriro.Control
             {
                 components.Dispose();
             }
+            if (disposing && OpenFile != null)
+            {
+                OpenFile.Close();
+            }
             base.Dispose(disposing);
         }
 
@@ -577,7 +581,7 @@ namespace EvvaRix.Telriro.Control
         private void comboSound_SelectedIndexChanged(object sender, EventArgs e)
         {
             try {
-                if (DeviceModel == DeviceTelriro_m || DeviceModel == DeviceTelriro_c12)
+                if (DeviceModel == DeviceTelriro_m)
                 {
                     InfoSound.Text = ListSound.FrimwareList[comboSound.SelectedIndex].Information;
                     Program.MainTelriro.Bar.ShowEvent.BlinkText(InfoDownloadSound + " " + ListSound.FrimwareList[comboSound.SelectedIndex].Version);
@@ -857,65 +861,80 @@ namespace EvvaRix.Telriro.Control
         private void UpdateInternetFrimware(string FrimwareAddr)
         {
             UpdateBreak = false;
-            HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(FrimwareAddr);
-            HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create(FrimwareAddr);
-
-            // Загружаем прошивку
-            HttpWebResponse response1 = (HttpWebResponse)request1.GetResponse();
-
-            // Загружаем проверочную контрольную сумму
-            HttpWebResponse response2 = (HttpWebResponse)request2.GetResponse();
-
-            // Получаем данные прошивки из ответа сервера
-            Stream stream = response1.GetResponseStream();
-
-            // Получаем данные чексуммы из ответа сервера
-            Stream stream2 = response2.GetResponseStream();
-
-            // Обновление с учётом целых пакетов
-            MaxSectorCount = ((int)Math.Ceiling((float)response1.ContentLength / (float)OneSectorLen)) - 1;
-
-            OpenFileSize = response1.ContentLength;
-
-            // Если прошивка не переваливает за страницу памяти
-            if (response1.ContentLength < OpenFileMaxSize)
+            HttpWebResponse response1 = null;
+            HttpWebResponse response2 = null;
+            try
             {
-                // Заполняем массив байтами
-                for (long i = 0; i < response1.ContentLength; i++)
-                {
-                    OpenFileBuffer[i] = (byte)stream.ReadByte();
-                }
+                HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(FrimwareAddr);
+                HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create(FrimwareAddr);
 
-                // Заполняем массив байтами прошивку для контрольной суммы
-                for (long i = 0; i < response1.ContentLength; i++)
-                {
-                    VerificationBuffer[i] = (byte)stream2.ReadByte();
-                }
+                // Загружаем прошивку
+                response1 = (HttpWebResponse)request1.GetResponse();
 
-                // Сравниваем прошивку и проверочную строку, если проверка не успешна - обработка ошибки и вывод
-                for (long i = 0; i < response1.ContentLength; i++)
+                // Загружаем проверочную контрольную сумму
+                response2 = (HttpWebResponse)request2.GetResponse();
+
+                // Получаем данные прошивки из ответа сервера
+                Stream stream = response1.GetResponseStream();
+
+                // Получаем данные чексуммы из ответа сервера
+                Stream stream2 = response2.GetResponseStream();
+
+                // Обновление с учётом целых пакетов
+                MaxSectorCount = ((int)Math.Ceiling((float)response1.ContentLength / (float)OneSectorLen)) - 1;
+
+                OpenFileSize = response1.ContentLength;
+
+                // Если прошивка не переваливает за страницу памяти
+                if (response1.ContentLength < OpenFileMaxSize)
                 {
-                    if (VerificationBuffer[i] != OpenFileBuffer[i])
+                    // Заполняем массив байтами
+                    for (long i = 0; i < response1.ContentLength; i++)
                     {
-                        UpdateBreak = true;
+                        // A stream that ends before ContentLength reads -1, which the checked cast
+                        // turns into an error.
+                        OpenFileBuffer[i] = checked((byte)stream.ReadByte());
                     }
-                }
 
-                UpdateFirmwareInfo();
+                    // Заполняем массив байтами прошивку для контрольной суммы
+                    for (long i = 0; i < response1.ContentLength; i++)
+                    {
+                        VerificationBuffer[i] = (byte)stream2.ReadByte();
+                    }
+
+                    // Сравниваем прошивку и проверочную строку, если проверка не успешна - обработка ошибки и вывод
+                    for (long i = 0; i < response1.ContentLength; i++)
+                    {
+                        if (VerificationBuffer[i] != OpenFileBuffer[i])
+                        {
+                            UpdateBreak = true;
+                        }
+                    }
+
+                    UpdateFirmwareInfo();
+                }
+                else
+                {
+                    FirmwareType = FirmwareError;
+                    FirmwareModel = FirmwareError;
+                    FirmwareRevPCB = FirmwareError;
+                    FirmwareVersion = FirmwareError;
+                    FirmwareParam = FirmwareError;
+                    FirmwareSize = FirmwareError;
+                    FrimwareCRC = 0;
+                    buttonSend.Enabled = true;
+                }
             }
-            else
+            catch
             {
-                FirmwareType = FirmwareError;
-                FirmwareModel = FirmwareError;
-                FirmwareRevPCB = FirmwareError;
-                FirmwareVersion = FirmwareError;
-                FirmwareParam = FirmwareError;
-                FirmwareSize = FirmwareError;
-                FrimwareCRC = 0;
-                buttonSend.Enabled = true;
+                // No server, a server error or a broken download: the update is refused.
+                UpdateBreak = true;
             }
-            response1.Close();
-            response2.Close();
+            finally
+            {
+                if (response1 != null) response1.Close();
+                if (response2 != null) response2.Close();
+            }
         }
 
         // Информация о прошивке из файла заголовка
@@ -963,6 +982,14 @@ namespace EvvaRix.Telriro.Control
             }
             catch
             {
+                // A header with missing or non-numeric fields is marked as an error, so no update
+                // goes ahead with it.
+                FirmwareType = FirmwareError;
+                FirmwareModel = FirmwareError;
+                FirmwareRevPCB = FirmwareError;
+                FirmwareVersion = FirmwareError;
+                FirmwareParam = FirmwareError;
+                FirmwareSize = FirmwareError;
             }
         }
 
@@ -1314,7 +1341,7 @@ namespace EvvaRix.Telriro.Control
 
             if (flashReady == false)
             {
-                Program.MainTelriro.Bar.ShowEvent.StaticText("Ошибка обновления!");
+                BeginInvoke(new ThreadInteractionString(BFU_ThreadStop), "Ошибка обновления!");
             }
             else
             {
@@ -1358,6 +1385,7 @@ namespace EvvaRix.Telriro.Control
                 }
                 catch (IOException)
                 {
+                    BeginInvoke(new ThreadInteractionString(BFU_ThreadStop), "Ошибка обновления!");
                 }
             }
         }
@@ -1385,6 +1413,7 @@ namespace EvvaRix.Telriro.Control
 
             if (e.Error != null)
             {
+                BFU_ThreadStop(e.Error.Message);
             }
             else
             {
@@ -1510,7 +1539,7 @@ namespace EvvaRix.Telriro.Control
 
            if (flashReady == false)
            {
-               Program.MainTelriro.Bar.ShowEvent.StaticText("Ошибка обновления!");
+               BeginInvoke(new ThreadInteractionString(BFU_ThreadStop), "Ошибка обновления!");
            }
            else
            {
@@ -1570,8 +1599,7 @@ namespace EvvaRix.Telriro.Control
 
                    if (flashReady == false)
                    {
-                       Program.MainTelriro.Bar.ShowEvent.StaticText("Ошибка обновления!");
-                       FrimwareListBtn.Enabled = true;
+                       BeginInvoke(new ThreadInteractionString(BFU_ThreadStop), "Ошибка обновления!");
                        return;
                    }
 
@@ -1584,6 +1612,7 @@ namespace EvvaRix.Telriro.Control
                }
                catch (IOException)
                {
+                   BeginInvoke(new ThreadInteractionString(BFU_ThreadStop), "Ошибка обновления!");
                }
 
            }
@@ -1613,6 +1642,7 @@ namespace EvvaRix.Telriro.Control
 
            if (e.Error != null)
            {
+               BFU_ThreadStop(e.Error.Message);
            }
            else
            {

@@ -166,6 +166,18 @@ namespace EvvaRix.Tests
             Assert.True(app.Ui(() => Find<Button>("BtnRefreshFrimware").Enabled));
         }
 
+        /// <summary>When the unit never reports ready, the update gives up and the send controls come back.</summary>
+        [Fact]
+        public void OneClickBaseUpdateGivesUpWhenTheUnitIsNeverReady()
+        {
+            Refreshed();
+            Click("ClickBaseUpdate");
+            Confirm();
+            Assert.NotNull(app.Unit.Expect("5 2 4 "));
+            Assert.True(app.WaitFor(() => app.Window.Bar.ShowEvent.Controls["EventText"].Text == "Ошибка обновления!"
+                && Find<GroupBox>("groupBoxFrimwaresend").Enabled && Find<Button>("BtnRefreshFrimware").Enabled, 15000));
+        }
+
         [Fact]
         public void ExtendedTabSendsTheChosenListEntry()
         {
@@ -177,6 +189,27 @@ namespace EvvaRix.Tests
             Click("buttonSend");
             Update("1", "Прошивка успешно проверена");
             lock (Requested) Assert.Contains("/base-1.04.dix", Requested);
+        }
+
+        /// <summary>A list entry the server cannot give is refused with a message, and the program goes on.</summary>
+        [Fact]
+        public void ExtendedTabRefusesAnEntryTheServerCannotGive()
+        {
+            Refreshed();
+            Click("radioBase");
+            Assert.True(app.WaitFor(() => Find<ComboBox>("comboBase").Enabled && Find<Button>("buttonSend").Enabled));
+            app.Ui(() => Find<ComboBox>("comboBase").SelectedIndex = 1);
+            byte[] file = Files["/base-1.04.dix"];
+            Files.Remove("/base-1.04.dix");
+            try
+            {
+                Click("buttonSend");
+                Assert.True(app.WaitFor(() => app.Window.Bar.ShowEvent.Controls["EventText"].Text == "Ошибка! попробуйте повторить процесс обновления..."));
+            }
+            finally
+            {
+                Files["/base-1.04.dix"] = file;
+            }
         }
 
         /// <summary>In file mode the chosen file's version is confirmed; a cancelled second choice keeps the first.</summary>

@@ -69,7 +69,7 @@ namespace EvvaRix.Telriro.Control.Inform
                     {
                         return Config.WR.CANCEL;
                     }
-                    UpdateFrimware(sender, e);
+                    return UpdateFrimware(sender, e);
                 }
                 else
                 {
@@ -85,10 +85,11 @@ namespace EvvaRix.Telriro.Control.Inform
         
         private int DownloadFirmwareFromServer(string FrimwareAddr)
         {
+            HttpWebResponse HttpWebResponse = null;
             try
             {
                 HttpWebRequest HttpWebRequest = ((HttpWebRequest)(WebRequest.Create(FrimwareAddr)));
-                HttpWebResponse HttpWebResponse = ((HttpWebResponse)(HttpWebRequest.GetResponse()));
+                HttpWebResponse = ((HttpWebResponse)(HttpWebRequest.GetResponse()));
                 Stream Stream = HttpWebResponse.GetResponseStream();
                 this.FileFrimwareSize = HttpWebResponse.ContentLength;
                 int count = 0;
@@ -96,7 +97,9 @@ namespace EvvaRix.Telriro.Control.Inform
                 {
                     for (long i = 0; (i < HttpWebResponse.ContentLength); i++)
                     {
-                        this.OpenFileBuffer[i] = ((byte)(Stream.ReadByte()));
+                        // A stream that ends before ContentLength reads -1, which the checked cast
+                        // turns into an error.
+                        this.OpenFileBuffer[i] = checked((byte)(Stream.ReadByte()));
                         if ((count > 3000))
                         {
                             count = 0;
@@ -129,6 +132,10 @@ namespace EvvaRix.Telriro.Control.Inform
             {
                 return Config.WR.ERROR;
             }
+            finally
+            {
+                if (HttpWebResponse != null) HttpWebResponse.Close();
+            }
         }
         
         private int UpdateFirmwareInfo()
@@ -158,7 +165,7 @@ namespace EvvaRix.Telriro.Control.Inform
             }
         }
         
-        private void UpdateFrimware(object sender, DoWorkEventArgs e)
+        private int UpdateFrimware(object sender, DoWorkEventArgs e)
         {
             uint[] CRC_Table = new uint[256];
             uint Frimware_CRC32;
@@ -248,6 +255,7 @@ namespace EvvaRix.Telriro.Control.Inform
             if ((Config.DEVICE_INFO.ReadyFirmwareUpdate == false))
             {
                 Program.MainTelriro.Bar.ShowEvent.StaticText("Ошибка обновления!");
+                return Config.WR.ERROR;
             }
             else
             {
@@ -263,7 +271,7 @@ namespace EvvaRix.Telriro.Control.Inform
                     {
                         if ((Config.DPM_INFO.UpdateProcess == false))
                         {
-                            return;
+                            return Config.WR.CANCEL;
                         }
                         SetupString[(6 + count58)] = this.OpenFileBuffer[i];
                         count58 = (count58 + 1);
@@ -293,12 +301,16 @@ namespace EvvaRix.Telriro.Control.Inform
                         Program.MainTelriro.Manager.Sending_Byte_To_Interface(SetupString, 64);
                         SetupString[4] = ((byte)(48 + Description.FIRMWARE_UPDATE.PARAM.COMPLETE_UPDATE));
                         Program.MainTelriro.Manager.Sending_Byte_To_Interface(SetupString, 64);
+                        return Config.WR.OK;
                     }
                 }
                 catch (IOException)
                 {
+                    Program.MainTelriro.Bar.ShowEvent.StaticText("Ошибка обновления!");
+                    return Config.WR.ERROR;
                 }
             }
+            return Config.WR.CANCEL;
         }
         
         private static long OpenFileMaxSize = 1194304;

@@ -70,7 +70,7 @@ namespace EvvaRix.Telriro.Control.Inform
             {
                 if ((UpdateFirmwareInfo() == Config.WR.OK))
                 {
-                    UpdateFrimware(sender, e);
+                    return UpdateFrimware(sender, e);
                 }
                 else
                 {
@@ -86,10 +86,11 @@ namespace EvvaRix.Telriro.Control.Inform
         
         private int DownloadFirmwareFromServer(string FrimwareAddr)
         {
+            HttpWebResponse HttpWebResponse = null;
             try
             {
                 HttpWebRequest HttpWebRequest = ((HttpWebRequest)(WebRequest.Create(FrimwareAddr)));
-                HttpWebResponse HttpWebResponse = ((HttpWebResponse)(HttpWebRequest.GetResponse()));
+                HttpWebResponse = ((HttpWebResponse)(HttpWebRequest.GetResponse()));
                 Stream Stream = HttpWebResponse.GetResponseStream();
                 FileFrimwareSize = HttpWebResponse.ContentLength;
                 int count = 0;
@@ -97,7 +98,9 @@ namespace EvvaRix.Telriro.Control.Inform
                 {
                     for (long i = 0; (i < HttpWebResponse.ContentLength); i++)
                     {
-                        OpenFileBuffer[i] = ((byte)(Stream.ReadByte()));
+                        // A stream that ends before ContentLength reads -1, which the checked cast
+                        // turns into an error.
+                        OpenFileBuffer[i] = checked((byte)(Stream.ReadByte()));
                         if ((count > 3000))
                         {
                             count = 0;
@@ -130,6 +133,10 @@ namespace EvvaRix.Telriro.Control.Inform
             {
                 return Config.WR.ERROR;
             }
+            finally
+            {
+                if (HttpWebResponse != null) HttpWebResponse.Close();
+            }
         }
         
         private int UpdateFirmwareInfo()
@@ -159,7 +166,7 @@ namespace EvvaRix.Telriro.Control.Inform
             }
         }
         
-        private void UpdateFrimware(object sender, DoWorkEventArgs e)
+        private int UpdateFrimware(object sender, DoWorkEventArgs e)
         {
             byte[] SetupString = new byte[65];
             Config.DEVICE_INFO.ReadyFirmwareUpdate = false;
@@ -236,6 +243,7 @@ namespace EvvaRix.Telriro.Control.Inform
             if ((Config.DEVICE_INFO.ReadyFirmwareUpdate == false))
             {
                 Program.MainTelriro.Bar.ShowEvent.StaticText("Ошибка обновления!");
+                return Config.WR.ERROR;
             }
             else
             {
@@ -296,7 +304,7 @@ namespace EvvaRix.Telriro.Control.Inform
                     if ((Config.DEVICE_INFO.ReadyFirmwareUpdate == false))
                     {
                         Program.MainTelriro.Bar.ShowEvent.StaticText("Ошибка обновления!");
-                        return;
+                        return Config.WR.ERROR;
                     }
                     Program.MainTelriro.TransmitString(Description.MENU.SET.ToString() + " " 
                                     + Description.PACKED.FIRMWARE_UPDATE.ToString() + " " 
@@ -308,9 +316,12 @@ namespace EvvaRix.Telriro.Control.Inform
                                     + (Description.FIRMWARE_UPDATE.PARAM.USB_SOUND_CARD + " " 
                                     + Description.FIRMWARE_UPDATE.POD_PARAMETR.SOUND_CARD.INFO));
                     Thread.Sleep(500);
+                    return Config.WR.OK;
                 }
                 catch (IOException)
                 {
+                    Program.MainTelriro.Bar.ShowEvent.StaticText("Ошибка обновления!");
+                    return Config.WR.ERROR;
                 }
             }
         }
