@@ -70,7 +70,7 @@ namespace EvvaRix.Telriro.Control.Service
             try
             {
                 int i;
-                int a;
+                int NextByte;
 
                 i = 0;
                 // The first byte is the payload length; 3 is added for the trailing space, CR and
@@ -79,12 +79,12 @@ namespace EvvaRix.Telriro.Control.Service
 
                 Rx.Type = Program.MainTelriro.Bar.serialPort.ReadByte();
 
-                a = Program.MainTelriro.Bar.serialPort.ReadByte();
+                NextByte = Program.MainTelriro.Bar.serialPort.ReadByte();
 
-                while (a != -1)
+                while (NextByte != -1)
                 {
 
-                    Rx.buffer[i++] = ((byte)a);
+                    Rx.buffer[i++] = ((byte)NextByte);
 
                     if (i == Rx.getLength())
                     {
@@ -101,7 +101,7 @@ namespace EvvaRix.Telriro.Control.Service
 
                         return;
                     }
-                    a = Program.MainTelriro.Bar.serialPort.ReadByte();
+                    NextByte = Program.MainTelriro.Bar.serialPort.ReadByte();
                 }
             }
             catch
