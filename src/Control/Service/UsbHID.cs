@@ -133,7 +133,7 @@ namespace EvvaRix.Telriro.Control.Service
                 // data.
                 for (int i = LongMessageLength; i < LongMessage.buffer.Length; i++)
                 {
-                    LongMessage.buffer[i] = (byte)0;
+                    LongMessage.buffer[i] = 0;
                 }
 
                 LongMessage.TransferSuccessful = Message.TransferSuccessful;
