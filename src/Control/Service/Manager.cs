@@ -128,8 +128,8 @@ namespace EvvaRix.Telriro.Control.Service
                 Config.DEVICE_INFO.StatusUsbCdc = WS.NOT_CONNECTED;
             }
 
-            // ConnectionEvent is raised only when nobody is subscribed would fail with a null
-            // reference; it must be subscribed before the first connection event.
+            // ConnectionEvent is raised with no null check, so it must be subscribed before the
+            // first connection event.
             if (PervConnection == Config.DEVICE_INFO.Connection)
             {
                 Connection.setGeneralState(Config.DEVICE_INFO.Connection);
