@@ -521,8 +521,7 @@ namespace EvvaRix.Telriro.Control.Service
         public static class CAN
         {
             /// <summary>
-            /// This is copied at class initialisation from whatever PACKED field is named here, and
-            /// reads as that value from then on.
+            /// This is copied from PACKED.CAN, which is 3, when the class is initialised.
             /// </summary>
             public static int PACKED = Description.PACKED.CAN;
             public static class PARAM
