@@ -556,7 +556,7 @@ namespace EvvaRix.Telriro.Control
 
         public void Dsp_Settings(RxMessage Message)
         {
-            if (Message.getDataStringArray()[2] == "32")
+            if (Message.getDataStringArray()[2] == Description.SOUND.CONST.SETTINGS.LEVEL_DETECTOR.ToString())
             {
                 if (Message.getDataStringArray()[3] == "1")
                 {
