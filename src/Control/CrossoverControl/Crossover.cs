@@ -180,13 +180,13 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
             // Both arguments must be integer text or int.Parse throws. A data value of 0 means not
             // grouped; any other value is the 1-based partner channel.
             int ch = int.Parse(channel);
-            int fl = int.Parse(data);
+            int partner = int.Parse(data);
             // Only a channel in 1..14 matches; any other channel changes nothing.
             for (int i = 1; i < 15; i++)
             {
                 if (ch == i)
                 {
-                    if (fl == 0)
+                    if (partner == 0)
                     {
                         // When ungrouped, the combo moves to the neighbouring channel as the
                         // suggested partner.
@@ -201,8 +201,8 @@ namespace EvvaRix.Telriro.Control.CrossoverControl
                         checkGroup.Enabled = true;
                         // The partner is 1-based and the combo index 0-based, so data 5 selects
                         // index 4, "CH5". A value above 14 is past the combo's items and throws.
-                        comboToFiltr.SelectedIndex = fl - 1;
-                        CopiInfoLable.Text = GetCopyText(fl);
+                        comboToFiltr.SelectedIndex = partner - 1;
+                        CopiInfoLable.Text = GetCopyText(partner);
                     }
                 }
 
