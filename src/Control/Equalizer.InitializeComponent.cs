@@ -1234,7 +1234,7 @@ namespace EvvaRix.Telriro.Control
             OnOff10.Size = new Size(15, 14);
             OnOff10.TabIndex = 39;
             OnOff10.UseVisualStyleBackColor = true;
-            OnOff10.Click += OnOff10_MouseCaptureChanged;
+            OnOff10.Click += OnOff10_Click;
             // 
             // Strip_0_13
             // 

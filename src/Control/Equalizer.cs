@@ -83,7 +83,7 @@ namespace EvvaRix.Telriro.Control
             Bands.OnOffChanged(sender);
         }
 
-        private void OnOff10_MouseCaptureChanged(object sender, EventArgs e)
+        private void OnOff10_Click(object sender, EventArgs e)
         {
             Bands.OnOffChanged(sender);
         }
