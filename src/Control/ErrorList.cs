@@ -39,8 +39,8 @@ namespace EvvaRix.Telriro.Control
                 // Codes missing from the chain below keep this text as their description.
                 String name = "name";
                 // Set to 1 once an existing row has been updated, so no duplicate row is appended.
-                int flag = 0;
-                Int32 index;
+                int rowUpdated = 0;
+                Int32 rowCount;
 
                 // int.Parse throws on a non-numeric code, and this happens before the table is
                 // touched, so a bad reply leaves the grid unchanged.
@@ -88,18 +88,18 @@ namespace EvvaRix.Telriro.Control
 
                 // RowCount includes the empty new-row line at the bottom, because
                 // AllowUserToAddRows is left at its default. With 3 data rows, RowCount is 4.
-                index = this.ErrorTable.RowCount;
-                if (index > 1)
+                rowCount = this.ErrorTable.RowCount;
+                if (rowCount > 1)
                 {
                     // The loop stops before the new-row line, whose cell value is null, so
                     // ToString on it is never reached. With RowCount 4, i runs 0 to 2.
-                    for (Int32 i = 0; i < index - 1; i++)
+                    for (Int32 i = 0; i < rowCount - 1; i++)
                     {
                         // The match is by exact text against column 0, not by numeric value.
                         if (Message.getDataStringArray()[GET_INFO.DETAILED.CODE] == this.ErrorTable[0, i].Value.ToString())
                         {
                             // There is no break, so every row holding this code is refreshed.
-                            flag = 1;
+                            rowUpdated = 1;
                             // Column indices 2 to 6 follow the designer order error, busy,
                             // timeOut, Goof, QueueTimeou. Reordering those columns breaks this.
                             this.ErrorTable[2, i].Value = Message.getDataStringArray()[GET_INFO.DETAILED.WR_ERROR];
@@ -111,7 +111,7 @@ namespace EvvaRix.Telriro.Control
                     }
                 }
                 /* Новая строка */
-                if (flag == 0)
+                if (rowUpdated == 0)
                 {
                     // The values must follow the same column order as the indices above.
                     this.ErrorTable.Rows.Add(Message.getDataStringArray()[GET_INFO.DETAILED.CODE], name,
