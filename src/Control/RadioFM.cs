@@ -913,7 +913,7 @@ namespace EvvaRix.Telriro.Control
 
             }
 
-            Sendstatus = 1;
+            Sendstatus = Lock;
             this.NameRadioModule.Text = "---";
             if (!this.SignalLevelOff.Checked) this.SignalLevelOff.Checked = true;
             if (!this.RegEurope.Checked) this.RegEurope.Checked = true;
@@ -941,7 +941,7 @@ namespace EvvaRix.Telriro.Control
             if (this.preset10.Checked) this.preset10.Checked = false;
             this.RadioFreqText.Text = "108.00Мгц";
 
-            Sendstatus = 0;
+            Sendstatus = Unlock;
         }
         /// <summary>
         /// Function: Set Radio module parameters.
@@ -962,7 +962,7 @@ namespace EvvaRix.Telriro.Control
                 this.PresetLoad.Enabled = true;
                 this.groupBox2.Enabled = true;
             }
-            Sendstatus = 1;    
+            Sendstatus = Lock;    
 
             if (Message.getParameter() == Service.Description.RADIO.PARAM.FREQ)
             {
@@ -1139,7 +1139,7 @@ namespace EvvaRix.Telriro.Control
 
             }
             
-            Sendstatus = 0;
+            Sendstatus = Unlock;
 
         }
         /// <summary>
@@ -1364,7 +1364,7 @@ namespace EvvaRix.Telriro.Control
         /// <param name="data">Данные для отправки.</param>
         private void SendData(string data)
         {
-            if (Sendstatus == 0)
+            if (Sendstatus == Unlock)
             {
                 Program.MainTelriro.TransmitString(data);
             }
