@@ -330,10 +330,10 @@ namespace EvvaRix.Telriro.Control
             Program.MainTelriro.Bar.ShowEvent.StaticText("Подготовка к обновлению...");
 
             ThreadUpdateStatus = 1;
-            BeginInvoke(new ThreadInteractionString(Program.MainTelriro.TransmitString), Description.MENU.SET.ToString() + ' ' + Description.PACKED.FIRMWARE_UPDATE.ToString() + ' ' + Description.FIRMWARE_UPDATE.PARAM.UPDATE_SYSTEM_UNLOCK.ToString() + ' ' + "510286");
+            BeginInvoke(new ThreadInteractionString(Program.MainTelriro.TransmitString), Description.MENU.SET.ToString() + ' ' + Description.PACKED.FIRMWARE_UPDATE.ToString() + ' ' + Description.FIRMWARE_UPDATE.PARAM.UPDATE_SYSTEM_UNLOCK.ToString() + ' ' + Description.FIRMWARE_UPDATE.CONST.UPDATE_PASSWORD);
             Thread.Sleep(100);
             DataWrite[4] = (byte)(0x30 + Description.FIRMWARE_UPDATE.PARAM.PREPARING_UPDATE);
-            BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, 64);
+            BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, USB_Tx_Rx_DataLen);
 
             //Пауза ожидания обновления
             while (flashReady == false && DateTime.Now.Subtract(time1).TotalMilliseconds < 10000)
@@ -371,7 +371,7 @@ namespace EvvaRix.Telriro.Control
                         if (len == 58)
                         {
                             len = 0;
-                            BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, 64);
+                            BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, USB_Tx_Rx_DataLen);
                             Thread.Sleep(10);
                         }
                     }
@@ -379,14 +379,14 @@ namespace EvvaRix.Telriro.Control
                     if (len != 0)
                     {
                         //и загружаем неполный пакет
-                        BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, 64);
+                        BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, USB_Tx_Rx_DataLen);
                         Thread.Sleep(5);
                         len = 0;
                     }
 
                     DataWrite[5] = (byte)(0x30 + Description.FIRMWARE_UPDATE.PARAM.CHECK_FIRMWARE);
 
-                    BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, 64);
+                    BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, USB_Tx_Rx_DataLen);
 
                     BeginInvoke(new ThreadInteractionString(BFU_ThreadStop), "Загрузка прошивки завершена!");
                     UpdateProcessing.Abort();
@@ -1077,13 +1077,13 @@ namespace EvvaRix.Telriro.Control
                     {
                         buttonSend.Enabled = false;
                         // Если выбрана прошивка базы
-                        if (FirmwareParam.Contains("Frimware_Base"))
+                        if (FirmwareParam.Contains(FirmwareParamBase))
                         {
                             TaskUpdateFrimware.RunWorkerAsync();
                         }
 
                         // Если выбрана прошивка звукового модуля
-                        else if (FirmwareParam.Contains("Frimware_SoundCard"))
+                        else if (FirmwareParam.Contains(FirmwareParamSound))
                         {
                             TaskUpdateSoundCard.RunWorkerAsync();
                         }
@@ -1326,10 +1326,10 @@ namespace EvvaRix.Telriro.Control
             Program.MainTelriro.Bar.ShowEvent.StaticText("Подготовка к обновлению...");
 
             ThreadUpdateStatus = 1;
-            BeginInvoke(new ThreadInteractionString(Program.MainTelriro.TransmitString), Description.MENU.SET.ToString() + ' ' + Description.PACKED.FIRMWARE_UPDATE.ToString() + ' ' + Description.FIRMWARE_UPDATE.PARAM.UPDATE_SYSTEM_UNLOCK.ToString() + ' ' + "510286");
+            BeginInvoke(new ThreadInteractionString(Program.MainTelriro.TransmitString), Description.MENU.SET.ToString() + ' ' + Description.PACKED.FIRMWARE_UPDATE.ToString() + ' ' + Description.FIRMWARE_UPDATE.PARAM.UPDATE_SYSTEM_UNLOCK.ToString() + ' ' + Description.FIRMWARE_UPDATE.CONST.UPDATE_PASSWORD);
             Thread.Sleep(100);
             DataWrite[4] = (byte)(0x30 + Description.FIRMWARE_UPDATE.PARAM.PREPARING_UPDATE);
-            Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, 64);
+            Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, USB_Tx_Rx_DataLen);
             //Пауза ожидания обновления
             while (flashReady == false && DateTime.Now.Subtract(time1).TotalMilliseconds < 10000 )
             {
@@ -1367,21 +1367,21 @@ namespace EvvaRix.Telriro.Control
                         {
                             TaskUpdateFrimware.ReportProgress((int)(i * 100 / (OpenFileSize - 256)));
                             len = 0;
-                            Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, 64);
+                            Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, USB_Tx_Rx_DataLen);
                         }
                     }
 
                     if (len != 0)
                     {
                         //и загружаем неполный пакет
-                        Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, 64);
+                        Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, USB_Tx_Rx_DataLen);
                         Thread.Sleep(5);
                         len = 0;
                     }
 
                     DataWrite[0] = (byte)(0x30 + Description.MENU.SET);
                     DataWrite[4] = (byte)(0x30 + Description.FIRMWARE_UPDATE.PARAM.CHECK_FIRMWARE);
-                    Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, 64);
+                    Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, USB_Tx_Rx_DataLen);
                 }
                 catch (IOException)
                 {
@@ -1488,7 +1488,7 @@ namespace EvvaRix.Telriro.Control
            DataWrite[11] = 32;
 
            //12
-           DataWrite[12] = 0x30;
+           DataWrite[12] = FrimwareUpdateSetup;
 
            DataWrite[16] = (byte)(OpenFileFrimwareSize >> 24);
            DataWrite[15] = (byte)(OpenFileFrimwareSize >> 16);
@@ -1561,14 +1561,14 @@ namespace EvvaRix.Telriro.Control
                        {
                            TaskUpdateSoundCard.ReportProgress((int)(i * 100 / OpenFileSize));
                            len = 0;
-                           Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, 64);
+                           Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, USB_Tx_Rx_DataLen);
                            Thread.Sleep(20);
                        }
                    }
 
                    if (len != 0)
                    {
-                       Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, 64);
+                       Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, USB_Tx_Rx_DataLen);
                        Thread.Sleep(5);
                        len = 0;
                    }
