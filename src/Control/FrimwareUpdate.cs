@@ -325,7 +325,7 @@ namespace EvvaRix.Telriro.Control
 
 
             // Настраиваем время ожидания обновления
-            DateTime time1 = DateTime.Now;
+            DateTime startTime = DateTime.Now;
 
             Program.MainTelriro.Bar.ShowEvent.StaticText("Подготовка к обновлению...");
 
@@ -336,7 +336,7 @@ namespace EvvaRix.Telriro.Control
             BeginInvoke(new ThreadInteractionByte(Program.MainTelriro.Manager.Sending_Byte_To_Interface), DataWrite, USB_Tx_Rx_DataLen);
 
             //Пауза ожидания обновления
-            while (flashReady == false && DateTime.Now.Subtract(time1).TotalMilliseconds < 10000)
+            while (flashReady == false && DateTime.Now.Subtract(startTime).TotalMilliseconds < 10000)
             {
                 BeginInvoke(new ThreadInteractionInt(Program.MainTelriro.Bar.ShowEvent.Progress), 100);
                 Thread.Sleep(500);
@@ -881,7 +881,7 @@ namespace EvvaRix.Telriro.Control
                 Stream stream2 = response2.GetResponseStream();
 
                 // Обновление с учётом целых пакетов
-                MaxSectorCount = ((int)Math.Ceiling((float)response1.ContentLength / (float)OneSectorLen)) - 1;
+                MaxSectorCount = ((int)Math.Ceiling((float)response1.ContentLength / OneSectorLen)) - 1;
 
                 OpenFileSize = response1.ContentLength;
 
@@ -1015,7 +1015,7 @@ namespace EvvaRix.Telriro.Control
                 OpenFileName = System.IO.Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
 
                 // Обновление с учётом целых пакетов
-                MaxSectorCount = ((int)Math.Ceiling((float)OpenFileSize / (float)OneSectorLen)) - 1;
+                MaxSectorCount = ((int)Math.Ceiling((float)OpenFileSize / OneSectorLen)) - 1;
                 UpdateFileFrimware();
                 UpdateRadioButton(sender, e);
             }
@@ -1321,7 +1321,7 @@ namespace EvvaRix.Telriro.Control
             DataWrite[27] = (byte)Frimware_Erase_Count;
 
             // Настраиваем время ожидания обновления
-            DateTime time1 = DateTime.Now;
+            DateTime startTime = DateTime.Now;
 
             Program.MainTelriro.Bar.ShowEvent.StaticText("Подготовка к обновлению...");
 
@@ -1331,7 +1331,7 @@ namespace EvvaRix.Telriro.Control
             DataWrite[4] = (byte)(0x30 + Description.FIRMWARE_UPDATE.PARAM.PREPARING_UPDATE);
             Program.MainTelriro.Manager.Sending_Byte_To_Interface(DataWrite, USB_Tx_Rx_DataLen);
             //Пауза ожидания обновления
-            while (flashReady == false && DateTime.Now.Subtract(time1).TotalMilliseconds < 10000 )
+            while (flashReady == false && DateTime.Now.Subtract(startTime).TotalMilliseconds < 10000 )
             {
                 TaskUpdateFrimware.ReportProgress(100);
                 Thread.Sleep(500);
@@ -1429,7 +1429,7 @@ namespace EvvaRix.Telriro.Control
             }
         }
 
-        private void VolumTabelStatus(object sender, EventArgs e)
+        private void SendOrCancelUpdate(object sender, EventArgs e)
         {
             if (buttonSend.Text == "Загрузить в платформу")
             {
@@ -1521,10 +1521,10 @@ namespace EvvaRix.Telriro.Control
 
            ThreadUpdateStatus = 1;
 
-           DateTime time1 = DateTime.Now;
+           DateTime startTime = DateTime.Now;
            int updateReturnNotif = 0; // счётчик циклов ожидания, после которых запрашивается статус обновления
 
-           while (flashReady == false && DateTime.Now.Subtract(time1).TotalMilliseconds < timeOut)
+           while (flashReady == false && DateTime.Now.Subtract(startTime).TotalMilliseconds < timeOut)
            {
                if (updateReturnNotif > 4)
                {
@@ -1583,9 +1583,9 @@ namespace EvvaRix.Telriro.Control
 
                    ThreadUpdateStatus = 1;
 
-                   time1 = DateTime.Now;
+                   startTime = DateTime.Now;
 
-                   while (flashReady == false && DateTime.Now.Subtract(time1).TotalMilliseconds < timeOut)
+                   while (flashReady == false && DateTime.Now.Subtract(startTime).TotalMilliseconds < timeOut)
                    {
                        Program.MainTelriro.TransmitString("SOUND READ 1");
 
@@ -1663,49 +1663,49 @@ namespace EvvaRix.Telriro.Control
             // Нотификации об обновлении
             if (Message.getParameter() == Description.FIRMWARE_UPDATE.PARAM.NOTIFICATION)
             {
-                int radPacked = int.Parse(Message.getDataStringArray()[3]);
+                int notification = int.Parse(Message.getDataStringArray()[3]);
 
                 // Базовая плата готова к обновлению
-                if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.READY_FOR_UPDATE)
+                if (notification == Description.FIRMWARE_UPDATE.NOTIFICATION.READY_FOR_UPDATE)
                 {
                     flashReady = true;
                 }
 
                 // Успешная проверка прошивки
-                else if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.SUCCESSFULLY_VERIFIED)
+                else if (notification == Description.FIRMWARE_UPDATE.NOTIFICATION.SUCCESSFULLY_VERIFIED)
                 {
                     Program.MainTelriro.Bar.ShowEvent.StaticText("Прошивка успешно проверена");
                 }
 
                 // Прошивка повреждена
-                else if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.IS_CORRUPTED)
+                else if (notification == Description.FIRMWARE_UPDATE.NOTIFICATION.IS_CORRUPTED)
                 {
                     DownloadError("Ошибка верификации прошивки");
                 }
 
                 // Ошибка при обновлении
-                else if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.UPLOAD_ERROR)
+                else if (notification == Description.FIRMWARE_UPDATE.NOTIFICATION.UPLOAD_ERROR)
                 {
                     DownloadError("Ошибка обновления");
                 }
 
                 // Обновление прошло успешно
-                else if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.UPLOAD_SUCCESSFULLY)
+                else if (notification == Description.FIRMWARE_UPDATE.NOTIFICATION.UPLOAD_SUCCESSFULLY)
                 {
                 }
 
                 // Флешка готова
-                else if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.FLASH_CHIP_READY)
+                else if (notification == Description.FIRMWARE_UPDATE.NOTIFICATION.FLASH_CHIP_READY)
                 {
                 }
 
                 // Флешка не найдена
-                else if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.FLASH_CHIP_NOT_FOUND)
+                else if (notification == Description.FIRMWARE_UPDATE.NOTIFICATION.FLASH_CHIP_NOT_FOUND)
                 {
                     DownloadError("Ошибка, микросхема флешь памяти не найдена");
                 }
 
-                else if (radPacked == Description.FIRMWARE_UPDATE.NOTIFICATION.REBOOT_2SEK)
+                else if (notification == Description.FIRMWARE_UPDATE.NOTIFICATION.REBOOT_2SEK)
                 {
                 }
             }
