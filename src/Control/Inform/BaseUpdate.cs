@@ -85,21 +85,21 @@ namespace EvvaRix.Telriro.Control.Inform
         
         private int DownloadFirmwareFromServer(string FrimwareAddr)
         {
-            HttpWebResponse HttpWebResponse = null;
+            HttpWebResponse response = null;
             try
             {
-                HttpWebRequest HttpWebRequest = ((HttpWebRequest)(WebRequest.Create(FrimwareAddr)));
-                HttpWebResponse = ((HttpWebResponse)(HttpWebRequest.GetResponse()));
-                Stream Stream = HttpWebResponse.GetResponseStream();
-                this.FileFrimwareSize = HttpWebResponse.ContentLength;
+                HttpWebRequest request = ((HttpWebRequest)(WebRequest.Create(FrimwareAddr)));
+                response = ((HttpWebResponse)(request.GetResponse()));
+                Stream stream = response.GetResponseStream();
+                this.FileFrimwareSize = response.ContentLength;
                 int count = 0;
-                if ((HttpWebResponse.ContentLength < OpenFileMaxSize))
+                if ((response.ContentLength < OpenFileMaxSize))
                 {
-                    for (long i = 0; (i < HttpWebResponse.ContentLength); i++)
+                    for (long i = 0; (i < response.ContentLength); i++)
                     {
                         // A stream that ends before ContentLength reads -1, which the checked cast
                         // turns into an error.
-                        this.OpenFileBuffer[i] = checked((byte)(Stream.ReadByte()));
+                        this.OpenFileBuffer[i] = checked((byte)(stream.ReadByte()));
                         if ((count > 3000))
                         {
                             count = 0;
@@ -107,7 +107,7 @@ namespace EvvaRix.Telriro.Control.Inform
                                             + (i / 1000).ToString() + "кБ"));
                             Program.MainTelriro.Bar.ShowEvent.Progress(((int)((i 
                                                 * 100 
-                                                / HttpWebResponse.ContentLength))));
+                                                / response.ContentLength))));
                             Thread.Sleep(1);
                         }
                         count = (count + 1);
@@ -134,7 +134,7 @@ namespace EvvaRix.Telriro.Control.Inform
             }
             finally
             {
-                if (HttpWebResponse != null) HttpWebResponse.Close();
+                if (response != null) response.Close();
             }
         }
         
@@ -177,8 +177,8 @@ namespace EvvaRix.Telriro.Control.Inform
                 {
                     if (((CRC & 1) != 0))
                     {
-                        CRC = ((uint)((CRC >> 1) 
-                                    ^ 3988292384U));
+                        CRC = ((CRC >> 1) 
+                                    ^ 0xEDB88320);
                     }
                     else
                     {
@@ -187,13 +187,13 @@ namespace EvvaRix.Telriro.Control.Inform
                 }
                 CRC_Table[i] = CRC;
             }
-            Frimware_CRC32 = 4294967295U;
+            Frimware_CRC32 = 0xFFFFFFFF;
             for (int j = 256; (j < this.FileFrimwareSize); j++)
             {
                 Frimware_CRC32 = (CRC_Table[((Frimware_CRC32 ^ this.OpenFileBuffer[j]) 
                             & 255)] ^ (Frimware_CRC32 >> 8));
             }
-            Frimware_CRC32 = (Frimware_CRC32 ^ 4294967295U);
+            Frimware_CRC32 = (Frimware_CRC32 ^ 0xFFFFFFFF);
             Program.MainTelriro.TransmitString(Description.MENU.SET.ToString() + " " 
                             + Description.PACKED.FIRMWARE_UPDATE.ToString() + " " 
                             + Description.FIRMWARE_UPDATE.PARAM.UPDATE_SYSTEM_UNLOCK.ToString() + " " 
@@ -265,7 +265,7 @@ namespace EvvaRix.Telriro.Control.Inform
                     SetupString[0] = ((byte)(48 + Description.MENU.SET));
                     SetupString[4] = ((byte)(48 
                                     + Description.FIRMWARE_UPDATE.PARAM.FIRMWARE_DOWNLOAD));
-                    int count64 = 0;
+                    int progressCount = 0;
                     int count58 = 0;
                     for (int i = 256; (i < this.FileFrimwareSize); i++)
                     {
@@ -275,15 +275,15 @@ namespace EvvaRix.Telriro.Control.Inform
                         }
                         SetupString[(6 + count58)] = this.OpenFileBuffer[i];
                         count58 = (count58 + 1);
-                        count64 = (count64 + 1);
+                        progressCount = (progressCount + 1);
                         if ((count58 == 58))
                         {
                             count58 = 0;
                             Program.MainTelriro.Manager.Sending_Byte_To_Interface(SetupString, 64);
                         }
-                        if ((count64 == 2000))
+                        if ((progressCount == 2000))
                         {
-                            count64 = 0;
+                            progressCount = 0;
                             Program.MainTelriro.Bar.ShowEvent.StaticText(("В платформу загружено " 
                                             + ((i / 1000).ToString() + ("Кбайт, " 
                                             + ((i * 100 / (this.FileFrimwareSize - 256)).ToString() + "% прошивки")))));

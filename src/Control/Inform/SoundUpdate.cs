@@ -86,21 +86,21 @@ namespace EvvaRix.Telriro.Control.Inform
         
         private int DownloadFirmwareFromServer(string FrimwareAddr)
         {
-            HttpWebResponse HttpWebResponse = null;
+            HttpWebResponse response = null;
             try
             {
-                HttpWebRequest HttpWebRequest = ((HttpWebRequest)(WebRequest.Create(FrimwareAddr)));
-                HttpWebResponse = ((HttpWebResponse)(HttpWebRequest.GetResponse()));
-                Stream Stream = HttpWebResponse.GetResponseStream();
-                FileFrimwareSize = HttpWebResponse.ContentLength;
+                HttpWebRequest request = ((HttpWebRequest)(WebRequest.Create(FrimwareAddr)));
+                response = ((HttpWebResponse)(request.GetResponse()));
+                Stream stream = response.GetResponseStream();
+                FileFrimwareSize = response.ContentLength;
                 int count = 0;
-                if ((HttpWebResponse.ContentLength < OpenFileMaxSize))
+                if ((response.ContentLength < OpenFileMaxSize))
                 {
-                    for (long i = 0; (i < HttpWebResponse.ContentLength); i++)
+                    for (long i = 0; (i < response.ContentLength); i++)
                     {
                         // A stream that ends before ContentLength reads -1, which the checked cast
                         // turns into an error.
-                        OpenFileBuffer[i] = checked((byte)(Stream.ReadByte()));
+                        OpenFileBuffer[i] = checked((byte)(stream.ReadByte()));
                         if ((count > 3000))
                         {
                             count = 0;
@@ -108,7 +108,7 @@ namespace EvvaRix.Telriro.Control.Inform
                                             + (i / 1000).ToString() + "кБ"));
                             Program.MainTelriro.Bar.ShowEvent.Progress(((int)((i 
                                                 * 100 
-                                                / HttpWebResponse.ContentLength))));
+                                                / response.ContentLength))));
                             Thread.Sleep(1);
                         }
                         count = (count + 1);
@@ -135,7 +135,7 @@ namespace EvvaRix.Telriro.Control.Inform
             }
             finally
             {
-                if (HttpWebResponse != null) HttpWebResponse.Close();
+                if (response != null) response.Close();
             }
         }
         
