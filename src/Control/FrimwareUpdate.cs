@@ -1648,7 +1648,7 @@ namespace EvvaRix.Telriro.Control
            {
                if (!e.Cancelled)
                {
-                   buttonSend.Enabled = true;
+                   buttonSend.Enabled = OpenFileName != null || !radioFile.Checked;
                }
                else
                {

@@ -51,6 +51,9 @@ namespace EvvaRix.Tests
                 for (int i = 256; i < file.Length; i++) file[i] = (byte)'A';
                 Files["/base-" + version + ".dix"] = file;
             }
+            byte[] sound = new byte[256 + 64];
+            Encoding.ASCII.GetBytes("EVVARIX*SOUND*Telriro-m*REV2*Frimware_SoundCard*1.07*20.07.2026*64*0*0*0*0*").CopyTo(sound, 0);
+            Files["/sound-1.07.dix"] = sound;
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(address + "/");
             listener.Start();
@@ -176,6 +179,26 @@ namespace EvvaRix.Tests
             Assert.NotNull(app.Unit.Expect("5 2 4 "));
             Assert.True(app.WaitFor(() => app.Window.Bar.ShowEvent.Controls["EventText"].Text == "Ошибка обновления!"
                 && Find<GroupBox>("groupBoxFrimwaresend").Enabled && Find<Button>("BtnRefreshFrimware").Enabled, 15000));
+        }
+
+        /// <summary>After a one-click sound card update, file mode with no file chosen has nothing to send.</summary>
+        [Fact]
+        public void OneClickSoundUpdateLeavesFileModeWithoutAFileUnsendable()
+        {
+            Refreshed();
+            typeof(FrimwareUpdate).GetField("OpenFileName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(app.Window.frimwareUpdate, null);
+            Click("radioFile");
+            Click("ClickSoundUpdate");
+            Confirm();
+            Assert.NotNull(app.Unit.Expect("SOUND WRITE 510286", 10000));
+            app.Unit.Send("2 1 0 0");
+            Assert.NotNull(app.Unit.Expect("SOUND WRITE 2", 10000));
+            app.Unit.Send("2 1 0 0");
+            Assert.True(app.WaitFor(() => app.Window.Bar.ShowEvent.Controls["EventText"].Text == "Звуковая карта успешно обновлена..."
+                && Find<Button>("BtnRefreshFrimware").Enabled, 10000));
+            app.Unit.Send("VERSION_SOUND 1.07");
+            Assert.True(app.WaitFor(() => Find<Label>("TextSoundFrimware").Text == "1.07" && Find<GroupBox>("groupBoxFrimwaresend").Enabled));
+            Assert.False(app.Ui(() => Find<Button>("buttonSend").Enabled));
         }
 
         [Fact]
