@@ -1049,6 +1049,7 @@ namespace EvvaRix.Telriro.Control
 
                 if (radioFile.Checked)
                 {
+                    OpenFileSize = OpenFile.Length;
                     UpdateFileFrimware();
                     FrimwareVersionEvent = FirmwareVersion;
                 }

@@ -255,6 +255,36 @@ namespace EvvaRix.Tests
             app.Ui(() => box.DialogResult = DialogResult.No);
         }
 
+        /// <summary>A chosen file sent after a list entry goes with its own size, not the download's.</summary>
+        [Fact]
+        public void FileModeSendsTheChosenFileWithItsOwnSizeAfterADownload()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evvarix-base-2.08.dix");
+            byte[] file = new byte[256 + 1160];
+            Encoding.ASCII.GetBytes("EVVARIX*PLATFORM*Telriro-m*REV2*Frimware_Base*2.08*01.08.2026*1160*0*0*5*3*").CopyTo(file, 0);
+            for (int i = 256; i < file.Length; i++) file[i] = (byte)'B';
+            System.IO.File.WriteAllBytes(path, file);
+            Refreshed();
+            Click("radioFile");
+            Click("buttonFrimware");
+            ChooseFile(path);
+            Assert.True(app.WaitFor(() => Find<TextBox>("textBoxWayFrimware").Text == path && Find<Button>("buttonSend").Enabled));
+            Click("radioBase");
+            Assert.True(app.WaitFor(() => Find<ComboBox>("comboBase").Enabled && Find<Button>("buttonSend").Enabled));
+            Click("buttonSend");
+            Update("1", "Прошивка успешно проверена");
+            app.Unit.Send("VERSION_BASE 1.04");
+            Click("radioFile");
+            Assert.True(app.WaitFor(() => Find<Button>("buttonSend").Enabled));
+            Click("buttonSend");
+            Confirm();
+            Assert.NotNull(app.Unit.Expect("5 2 4 "));
+            app.Unit.Send("2 1 4 0");
+            int packets = 0;
+            while (app.Unit.Expect("5 2 3 ", 2000) != null) packets++;
+            Assert.Equal(20, packets);
+        }
+
         [Fact]
         public void AppVersionCheckFillsItsLabels()
         {
